@@ -1,0 +1,10 @@
+using System;
+
+namespace ModuleRelay
+{
+    public interface IObserver
+    {
+        void Send(byte[] message);
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace ModuleRelay
+{
+    public interface IRelayServer
+    {
+        void Send(byte[] message);
+    }
+}

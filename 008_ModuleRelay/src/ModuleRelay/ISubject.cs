@@ -1,0 +1,11 @@
+using System;
+
+namespace ModuleRelay
+{
+    public interface ISubject
+    {
+        void Send(byte[] message);
+        void Attach(IObserver observer);
+        void Detach();
+    }
+}

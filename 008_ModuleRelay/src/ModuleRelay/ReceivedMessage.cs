@@ -1,0 +1,4 @@
+namespace ModuleRelay
+{
+    public delegate void ReceivedMessage(byte[] message);
+}

@@ -1,0 +1,7 @@
+namespace Nexus {
+    // Interface used by the Nexus remoting server object.
+
+    public interface IRemoteObject {
+        string GetFrame();
+    }
+}
