@@ -85,6 +85,47 @@ namespace Utility
 		}
 
 		/// <summary>
+		/// Compares the contents of two arrays
+		/// </summary>
+		/// <param name="src">the first array</param>
+		/// <param name="dst">the second array</param>
+		/// <param name="count">count of bytes to be compared</param>
+		/// <returns>true when the first count bytes of both arrays are equal</returns>
+		public static unsafe bool Compare(byte[] src, byte[] dst, int count)
+		{
+			// check the arguments
+			if ((count < 0) || (src.Length < count) || (dst.Length < count))
+			{
+				throw new ArgumentException();
+			}
+
+			fixed (byte* p_s=src, p_d=dst)
+			{
+				byte* s = p_s;
+				byte* d = p_d;
+
+				for (int i = count>>2; i != 0; i--)
+				{
+					if (*((int*)(d)) != *((int*)(s)))
+						return false;
+					d += 4;
+					s += 4;
+				}
+
+				count &= 3;
+				while (count != 0)
+				{
+					if (*d != *s)
+						return false;
+					d += 1;
+					s += 1;
+					count -= 1;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
 		/// Clear the  byte array
 		/// </summary>
 		/// <param name="src">the array to be cleared</param>
