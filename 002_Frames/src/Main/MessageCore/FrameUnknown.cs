@@ -15,13 +15,12 @@ namespace MessageCore
 		#region 函式
 		public override void Serialize(Stream stream)
 		{
-			this._data = new byte[Header.HeaderSize];
-			stream.Read(this._data, 0, this._data.Length);
+			stream.Write(this._data, 0, this._data.Length);
 		}
 
 		public override void Unserialize(Stream stream)
 		{
-			stream.Write(this._data, 0, this._data.Length);
+			this._data = new BinaryReader(stream).ReadBytes(Header.TagSize);
 		}
 		#endregion
 
