@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using VM2HMISharedData;
 
 namespace Program.Tests
 {
@@ -86,6 +87,62 @@ namespace Program.Tests
             if (!process.HasExited)
                 process.Kill();
             process.WaitForExit();
+        }
+    }
+
+    /// <summary>
+    /// The logger stand-in and the VM2HMIData service under mono-service, as the README starts them:
+    /// from a folder standing in for C:, holding c:/VM2HMI/Service with the service, its settings and Logs/.
+    /// </summary>
+    public class ServiceRun : IDisposable
+    {
+        public readonly string Root = Path.Combine(Path.GetTempPath(), "vm2hmi-" + Guid.NewGuid().ToString("N"));
+        public readonly string ServiceFolder;
+        public readonly int LoggerPort = ProgramProcess.FreePort();
+        public readonly int SharedPort = ProgramProcess.FreePort();
+        public readonly ProgramProcess Logger;
+        public ProgramProcess Service;
+        public ISharedData SharedData;
+
+        public ServiceRun(string dataFile, int loggerOffLineTime)
+        {
+            ServiceFolder = Path.Combine(Root, "c:", "VM2HMI", "Service");
+            Directory.CreateDirectory(Path.Combine(ServiceFolder, "Logs"));
+            Process.Start("ln", "-s c: \"" + Path.Combine(Root, "C:") + "\"").WaitForExit();
+            foreach (string name in new string[] { "VM2HMIData.exe", "VariablesConfig.xml", "VM2HMISharedData.dll", "MessageCore.dll",
+                "NexusClient.dll", "Utility.dll", "ZedGraph.dll", "ICSharpCode.SharpZipLib.dll" })
+                File.Copy(ProgramProcess.Here(name), Path.Combine(ServiceFolder, name));
+            string config = File.ReadAllText(ProgramProcess.Here("VM2HMIData.exe.config"))
+                .Replace("\"9000\"", "\"" + LoggerPort + "\"").Replace("\"9001\"", "\"" + SharedPort + "\"")
+                .Replace("key=\"LoggerOffLineTime\" value=\"10\"", "key=\"LoggerOffLineTime\" value=\"" + loggerOffLineTime + "\"");
+            File.WriteAllText(Path.Combine(ServiceFolder, "VM2HMIData.exe.config"), config);
+            Logger = ProgramProcess.Logger(LoggerPort, dataFile);
+            StartService();
+        }
+
+        public string Uri { get { return "tcp://127.0.0.1:" + SharedPort + "/SharedData"; } }
+
+        public string ErrorLog { get { return File.ReadAllText(Path.Combine(ServiceFolder, "Logs", "ErrorLog.txt")); } }
+
+        public void StartService()
+        {
+            Service = new ProgramProcess("mono-service", "--no-daemon -l:service.lock c:/VM2HMI/Service/VM2HMIData.exe", Root, null);
+            SharedData = (ISharedData)Activator.GetObject(typeof(ISharedData), Uri);
+            ProgramProcess.WaitFor(() => Rows(3600) > 0, "rows from the service");
+        }
+
+        /// <summary>How many rows the service serves for the last seconds; 0 while it serves none.</summary>
+        public int Rows(int seconds)
+        {
+            try { return SharedData.GetCurrentData(seconds).Count; }
+            catch (Exception) { return 0; }
+        }
+
+        public void Dispose()
+        {
+            Service.Stop();
+            Logger.Dispose();
+            Directory.Delete(Root, true);
         }
     }
 }

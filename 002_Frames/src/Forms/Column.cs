@@ -4,6 +4,7 @@ using System.Text;
 
 namespace MessageCore
 {
+    [Serializable]
     public sealed class Column
     {
         private string _name;

@@ -6,6 +6,7 @@ using System.Collections;
 namespace MessageCore
 {
     // the data of only one line of a table, this object does not contain meta data about the line
+[Serializable]
 public sealed class DataLine
 {
 	private ColumnSet _columns;

@@ -4,6 +4,7 @@ using System.Text;
 
 namespace MessageCore
 {
+    [Serializable]
     public abstract class FrameBase
     {
         private FrameHeader _header = new FrameHeader();

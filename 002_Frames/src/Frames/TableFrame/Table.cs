@@ -7,6 +7,7 @@ using DL = MessageCore.DataLine;
 using CS = MessageCore.ColumnSet;
 using System.Collections;
 using System.Data;
+    [Serializable]
     public class Table:FrameBase,ICollection,IEnumerable
     {
         // ArrayList may be not be the most efficient, but I like it better then a standard array,
@@ -17,6 +18,7 @@ using System.Data;
         private	string		_class = String.Empty;
         private	string		_type = String.Empty;
         private string      _operation = String.Empty;
+        private Hashtable   _properties = new Hashtable();
 
         public Table():base("STBL"){}
         public Table(string name):this(){ _name = name.Trim();}
@@ -26,6 +28,7 @@ using System.Data;
         public string Operation{get{return _operation;} set{_operation = value.Trim();}}
         public DL this[int index] {get {return (DL)_dataLines[index];} set {_dataLines[index] = value;}}
         public CS Columns{ get {return _columns;} set {_columns = value;}}
+        public Hashtable Properties{ get {return _properties;}}
         public int Count {get {return _dataLines.Count;}}		
         public bool IsSynchronized{ get {return _dataLines.IsSynchronized;}}
         public object SyncRoot{get {return _dataLines.SyncRoot;}}
@@ -125,6 +128,7 @@ using System.Data;
             tebx._operation = _operation;
             tebx._columns = _columns;
             tebx._dataLines = _dataLines;
+            tebx._properties = _properties;
             return tebx;
         }
         public override string ToString()

@@ -8,6 +8,7 @@ namespace MessageCore
 	/// <summary>
 	/// 此類別用來標示資料庫的欄位
 	/// </summary>
+	[Serializable]
 	public sealed class ColumnSet : ICollection
 	{
 		public ColumnSet() : this("CoulmnSet") {}

@@ -14,6 +14,7 @@ namespace MessageCore
     //-----------------------------------------------------------
     // The header is written using LittleEndian format.
 
+    [Serializable]
     public sealed class FrameHeader
     {
         private byte _version;

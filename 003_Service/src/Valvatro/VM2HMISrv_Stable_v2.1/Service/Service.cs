@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.ServiceProcess;
 using VM2HMISharedData;
-using Kernel.Message;
+using MessageCore;
 using System.Threading;
 using NexusClient;
 using System.Collections;
@@ -405,7 +405,7 @@ namespace VM2HMIData
 
             XmlDocument document = new XmlDocument();
             string tmpFileNme = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            document.Load(tmpFileNme + @".\VariablesConfig.xml");
+            document.Load(tmpFileNme + @"\VariablesConfig.xml");
 
             XmlNodeList xmlNodes = document.GetElementsByTagName("Variable");
             for (int i = 0; i < xmlNodes.Count; i++)
