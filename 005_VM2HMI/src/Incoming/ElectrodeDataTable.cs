@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Configuration;
 
-using Kernel.Message;
+using MessageCore;
 
 namespace VM2HMI
 {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
 
-using Kernel.Message;
+using MessageCore;
 using ZedGraph;
 
 namespace VM2HMI

@@ -34,10 +34,10 @@ namespace VM2HMI
         private string overViewOption;
         private int eohaux;
         private int heatNumberAux;
-        private static Kernel.Message.Table variables;
+        private static MessageCore.Table variables;
         private static DataSet dataEntry;
         private static DataSet heatSummary;
-        private static Kernel.Message.Table stabilityIndex;
+        private static MessageCore.Table stabilityIndex;
         private string option;
         private static Thread dataReaderThread;
         private static AutoResetEvent _event;
@@ -512,11 +512,11 @@ namespace VM2HMI
         /// <summary>
         /// Draws the chart depending on the selected button
         /// </summary>
-        /// <param name="values">Kernel.Message.Table with all the data in the table</param>
+        /// <param name="values">MessageCore.Table with all the data in the table</param>
         /// <history>
         ///     Created [28/10/2005]
         /// </history>
-        private void DrawChart(Kernel.Message.Table values)
+        private void DrawChart(MessageCore.Table values)
         {
             if (voltCurr)
             {
@@ -548,17 +548,17 @@ namespace VM2HMI
         /// <summary>
         /// Draw the Voltage and Current Chart
         /// </summary>
-        /// <param name="values">Kernel.Message.Table with all the data in the table</param>
+        /// <param name="values">MessageCore.Table with all the data in the table</param>
         /// <history>
         ///     Created [28/10/2005]
         /// </history>
-        private void DrawVoltCurrChart(Kernel.Message.Table values)
+        private void DrawVoltCurrChart(MessageCore.Table values)
         {
             PointPairList vals1 = new PointPairList();
             PointPairList vals2 = new PointPairList();
             PointPairList vals3 = new PointPairList();
             PointPairList vals4 = new PointPairList();
-            Kernel.Message.DataLine data = new Kernel.Message.DataLine();
+            MessageCore.DataLine data = new MessageCore.DataLine();
             for (int i = 0; i < values.Count; i++)
             {
                 data = values[i];
@@ -593,16 +593,16 @@ namespace VM2HMI
         /// <summary>
         /// Draw the Power Chart
         /// </summary>
-        /// <param name="values">Kernel.Message.Table with all the data in the table</param>
+        /// <param name="values">MessageCore.Table with all the data in the table</param>
         /// <history>
         ///     Created [28/10/2005]
         /// </history>
-        private void DrawPowerChart(Kernel.Message.Table values)
+        private void DrawPowerChart(MessageCore.Table values)
         {
             PointPairList vals1 = new PointPairList();
             PointPairList vals2 = new PointPairList();
             PointPairList vals3 = new PointPairList();
-            Kernel.Message.DataLine data = new Kernel.Message.DataLine();
+            MessageCore.DataLine data = new MessageCore.DataLine();
             for (int i = 0; i < values.Count; i++)
             {
                 data = values[i];
@@ -631,16 +631,16 @@ namespace VM2HMI
         /// <summary>
         /// Draw the Stability Chart
         /// </summary>
-        /// <param name="values">Kernel.Message.Table with all the data in the table</param>
+        /// <param name="values">MessageCore.Table with all the data in the table</param>
         /// <history>
         ///     Created [28/10/2005]
         /// </history>
-        private void DrawStabilityChart(Kernel.Message.Table values)
+        private void DrawStabilityChart(MessageCore.Table values)
         {
             PointPairList vals1 = new PointPairList();
             PointPairList vals2 = new PointPairList();
             PointPairList vals3 = new PointPairList();
-            Kernel.Message.DataLine data = new Kernel.Message.DataLine();
+            MessageCore.DataLine data = new MessageCore.DataLine();
             for (int i = 0; i < values.Count; i++)
             {
                 data = values[i];
@@ -650,7 +650,7 @@ namespace VM2HMI
             
             try
             {
-                Kernel.Message.DataLine stabilityData = new Kernel.Message.DataLine();
+                MessageCore.DataLine stabilityData = new MessageCore.DataLine();
                 for (int i = 0; i < stabilityIndex.Count; i++)
                 {
                     stabilityData = stabilityIndex[i];
@@ -677,11 +677,11 @@ namespace VM2HMI
         /// <summary>
         /// Draw the Trends Chart
         /// </summary>
-        /// <param name="values">Kernel.Message.Table with all the data in the table</param>
+        /// <param name="values">MessageCore.Table with all the data in the table</param>
         /// <history>
         ///     Created [28/10/2005]
         /// </history>
-        private void DrawTrendsChart(Kernel.Message.Table values)
+        private void DrawTrendsChart(MessageCore.Table values)
         {
             PointPairList vals1 = new PointPairList();
             PointPairList vals2 = new PointPairList();
@@ -689,7 +689,7 @@ namespace VM2HMI
             PointPairList vals4 = new PointPairList();
             PointPairList vals5 = new PointPairList();
             PointPairList vals6 = new PointPairList();
-            Kernel.Message.DataLine data = new Kernel.Message.DataLine();
+            MessageCore.DataLine data = new MessageCore.DataLine();
             if (trendsControls.IsAnyTrendSelected())
             {
                 string[] trend = trendsControls.GetTrendsSelected();
@@ -751,11 +751,11 @@ namespace VM2HMI
         /// <summary>
         /// Sets the maximum and minimum x axis scale
         /// </summary>
-        /// <param name="variables">Kernel.Message.Table with all the data in the table</param>
+        /// <param name="variables">MessageCore.Table with all the data in the table</param>
         /// <history>
         ///     Created [25/10/2005]
         /// </history>
-        private void SetXAxisScale(Kernel.Message.Table variables)
+        private void SetXAxisScale(MessageCore.Table variables)
         {
             XAxis xAxis = zedGraphControl1.GraphPane.XAxis;
             xAxis.Max = (double)variables[variables.Count - 1]["XDateTime"];
@@ -765,11 +765,11 @@ namespace VM2HMI
         /// <summary>
         /// Change the XAxis to the current time if in current time
         /// </summary>
-        /// <param name="variables">Kernel.Message.Table with all the data in the table</param>
+        /// <param name="variables">MessageCore.Table with all the data in the table</param>
         /// <history>
         ///     Created [25/10/2005]
         /// </history>
-        private void UpdateXAxisScale(Kernel.Message.Table variables)
+        private void UpdateXAxisScale(MessageCore.Table variables)
         {
             if (!userZoom)
             {
@@ -880,7 +880,7 @@ namespace VM2HMI
             ip = nccf.Ip;
             port = nccf.Port;
 
-            variables = new Kernel.Message.Table();
+            variables = new MessageCore.Table();
             dataEntry = new DataSet("DataEntry_Data");
             dataEntry.Locale = CultureInfo.InvariantCulture;
             DataTable dataEntryTable = new DataTable("DataEntry_Table");
@@ -891,7 +891,7 @@ namespace VM2HMI
             DataTable heatSummaryTable = new DataTable("HeatSummary_Table");
             heatSummaryTable.Locale = CultureInfo.InvariantCulture;
             heatSummary.Tables.Add(heatSummaryTable);
-            stabilityIndex = new Kernel.Message.Table();
+            stabilityIndex = new MessageCore.Table();
 
             _event = new AutoResetEvent(false);
             dataReaderThread = new Thread(new ThreadStart(ReadRemoteData));
@@ -937,7 +937,7 @@ namespace VM2HMI
                         {
                             try
                             {
-                                Kernel.Message.Table freshData = isd.GetDateRangeData(
+                                MessageCore.Table freshData = isd.GetDateRangeData(
                                                                  (DateTime)variables[variables.Count - 1]["DateTime"],
                                                                  DateTime.Now);
                                 if (freshData.Count != 0)
@@ -961,7 +961,7 @@ namespace VM2HMI
         /// <history>
         ///     Created [25/10/2005]
         /// </history>
-        private static void UpdateKernel(Kernel.Message.Table freshData)
+        private static void UpdateKernel(MessageCore.Table freshData)
         {
             for (int i = 0; i < freshData.Count; i++)
             {
@@ -993,7 +993,7 @@ namespace VM2HMI
             ISharedData isd = (ISharedData)Activator.GetObject(typeof(ISharedData), uri);
             try
             {
-                Kernel.Message.Table freshData;
+                MessageCore.Table freshData;
                 freshData = isd.GetDateRangeData(DateTime.Now.AddSeconds(-frameSize), DateTime.Now);
                 variables = freshData;
             }
@@ -1093,7 +1093,7 @@ namespace VM2HMI
                     {
                         DrawPoints();
                     }//end else
-                    AddValuesToRTGraph(variableAbbreviation, variableScales, values);
+                    AddValuesToRTGraph(variableAbbreviation, this.variableScales, values);
                     #endregion
                 }//end if
             }//end lock
@@ -1181,7 +1181,7 @@ namespace VM2HMI
                 }
                 DateTime end = start.AddSeconds(frameSize);
                 getData = false;
-                Kernel.Message.Table freshData;
+                MessageCore.Table freshData;
                 freshData = isd.GetDateRangeData(start, end);
                 if ((int)freshData.Properties["seconds"] < 0.9 * (int)variables.Properties["seconds"])
                 {
@@ -1192,7 +1192,7 @@ namespace VM2HMI
                     getData = true;
                     currentTime = true;
                 }//end if
-                variables = freshData.Clone() as Kernel.Message.Table;
+                variables = freshData.Clone() as MessageCore.Table;
             }//end try 
             catch (Exception ex)
             {
@@ -1418,7 +1418,7 @@ namespace VM2HMI
         /// </history>
         private void UpdateBasicInfo(int lastRow)
         {
-            Kernel.Message.DataLine data = variables[lastRow];
+            MessageCore.DataLine data = variables[lastRow];
             string heatNumber = Convert.ToString(data["Heat Number"], CultureInfo.CurrentCulture);
             lblHeatId.Text = heatNumber;
             lblTapNo.Text = Convert.ToString(data["Furnace Tap"], CultureInfo.CurrentCulture);
@@ -1607,7 +1607,7 @@ namespace VM2HMI
                             Hashtable variableValues)
         {
             int lastRow = variables.Count - 1;
-            Kernel.Message.DataLine values = variables[lastRow];
+            MessageCore.DataLine values = variables[lastRow];
             if (voltCurr)
             {
                 float avgVolt = Convert.ToSingle(values["Average L-L Voltage"], CultureInfo.CurrentCulture);

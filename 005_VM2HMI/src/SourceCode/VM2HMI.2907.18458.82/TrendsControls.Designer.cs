@@ -9,7 +9,6 @@ using System.Xml;
 using System.IO;
 using System.Globalization;
 using Synolio.WindowsControls.AutoResize;
-using Microsoft.ApplicationBlocks.Updater;
 
 namespace VM2HMI
 {

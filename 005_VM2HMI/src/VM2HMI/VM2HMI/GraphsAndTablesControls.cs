@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using Kernel.Message;
+using MessageCore;
 using ZedGraph;
 using System.IO;
 using System.Globalization;

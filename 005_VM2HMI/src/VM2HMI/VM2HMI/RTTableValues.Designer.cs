@@ -6,7 +6,7 @@ namespace VM2HMI
     using System.Windows.Forms;
     using System.Configuration;
 
-    using Kernel.Message;
+    using MessageCore;
 
     using ZedGraph;
 

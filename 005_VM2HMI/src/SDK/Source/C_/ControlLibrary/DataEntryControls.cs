@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Kernel.Message;
+using MessageCore;
 using VM2HMISharedData;
 using System.Data;
 using System.Text.RegularExpressions;
@@ -327,7 +327,7 @@ namespace VM2HMI
         /// is thrown. The Table must contain 1 or more rows representing the values of a heat.
         /// </summary>
         /// <param name="heatNumber"></param>
-        /// <param name="variables">An instance of a Kernel.Message.Table depicting the latest heat 
+        /// <param name="variables">An instance of a MessageCore.Table depicting the latest heat 
         /// information recived by VM2HMI.</param>
         public void CurrentDataEntry(int heatNumber, Table variables)
         {

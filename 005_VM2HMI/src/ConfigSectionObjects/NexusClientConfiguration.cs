@@ -1,0 +1,11 @@
+namespace ConfigSectionObjects
+{
+    /// <summary>
+    /// The NexusClientConfiguration section of the .config file: where the Nexus logger listens
+    /// </summary>
+    public class NexusClientConfiguration
+    {
+        public string Ip { get; set; }
+        public short Port { get; set; }
+    }
+}
