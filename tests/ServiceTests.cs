@@ -67,9 +67,8 @@ namespace Program.Tests
                 Table before = ReadPersistedTable(Path.Combine(run.ServiceFolder, "RealTimeData.dat"));
 
                 run.StartService();
-                Table after = run.SharedData.GetCurrentData(3600);
-                Assert.True(after.Count > before.Count);
-                Assert.Equal(before[0].ToString(), after[0].ToString());
+                ProgramProcess.WaitFor(() => run.Rows(3600) > before.Count, "rows read after the restored ones");
+                Assert.Equal(before[0].ToString(), run.SharedData.GetCurrentData(3600)[0].ToString());
 
                 run.Logger.Dispose();
                 Exception offline = null;

@@ -11,6 +11,10 @@ namespace Program.Tests
     /// <summary>Starts the project's programs (the logger stand-in, the service) as processes on this machine.</summary>
     public class ProgramProcess : IDisposable
     {
+        // This process is a client of the logger (NexusClient registers the channel "tcp") and of the service;
+        // Mono delay-loads a client channel of that same name at the first tcp:// call, so NexusClient's comes first.
+        static ProgramProcess() { NexusClient.ChannelSingleton.Instance.Load(); }
+
         readonly Process process;
         readonly StringBuilder output = new StringBuilder();
 
@@ -98,14 +102,19 @@ namespace Program.Tests
     {
         public readonly string Root = Path.Combine(Path.GetTempPath(), "vm2hmi-" + Guid.NewGuid().ToString("N"));
         public readonly string ServiceFolder;
-        public readonly int LoggerPort = ProgramProcess.FreePort();
-        public readonly int SharedPort = ProgramProcess.FreePort();
+        public readonly int LoggerPort;
+        public readonly int SharedPort;
         public readonly ProgramProcess Logger;
         public ProgramProcess Service;
         public ISharedData SharedData;
 
         public ServiceRun(string dataFile, int loggerOffLineTime)
+            : this(dataFile, loggerOffLineTime, ProgramProcess.FreePort(), ProgramProcess.FreePort()) { }
+
+        public ServiceRun(string dataFile, int loggerOffLineTime, int loggerPort, int sharedPort)
         {
+            LoggerPort = loggerPort;
+            SharedPort = sharedPort;
             ServiceFolder = Path.Combine(Root, "c:", "VM2HMI", "Service");
             Directory.CreateDirectory(Path.Combine(ServiceFolder, "Logs"));
             Process.Start("ln", "-s c: \"" + Path.Combine(Root, "C:") + "\"").WaitForExit();

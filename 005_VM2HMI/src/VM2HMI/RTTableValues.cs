@@ -493,12 +493,12 @@ namespace VM2HMI
                 }
                 else if (foamySlagData < 0)
                 {
-                    row["FoamySlagIndex"] = 0;
+                    row["FoamySlagIndex"] = 0.0;
                     FoamySlagTextBox.Text = "0";
                 }
                 else if (foamySlagData > scaleStabilityFactor)
                 {
-                    row["FoamySlagIndex"] = scaleStabilityFactor;
+                    row["FoamySlagIndex"] = (double)scaleStabilityFactor;
                     FoamySlagTextBox.Text = Convert.ToString(scaleStabilityFactor, System.Globalization.CultureInfo.CurrentCulture);
                 }
 

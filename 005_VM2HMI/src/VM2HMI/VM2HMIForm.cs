@@ -139,6 +139,7 @@ namespace VM2HMI
         {
             rtTableValues.InitializeStabilityFactor(stabilityIndex);
             graphsAndTablesControls.InitializeHeatSummaryPersistedData(heatSummary);
+            dataEntryControls.InitializeDataEntryPersistedData(dataEntry);
         }//end InitializePersistedData
 
         /// <summary>
@@ -1391,6 +1392,7 @@ namespace VM2HMI
                     graphsAndTablesControls.ChangeOfHeat(mwh, kwhPerTon, powerOn, powerOff, utilization, 
                                                         averageMW, totalNG, totalO2, totalC, foamySlagAverage); 
                     graphsAndTablesControls.InsertHeatSummaryToDataSet(heatSummary);
+                    dataEntryControls.UpdateDataEntryControls(variables, heatNumber);
                     dataEntryControls.InsertDataEntryToDataSet(dataEntry);
                     eohaux = eoh;
                     heatNumberAux = heatNumber;
