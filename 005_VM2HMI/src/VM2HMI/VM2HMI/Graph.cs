@@ -505,7 +505,7 @@ namespace VM2HMI
             }
             set
             {
-                this.lblMin = ReplaceLabel(this.lblMin, value);
+                this.lblMin = value;
                 this.Invalidate();
                 this.Update();
             }
@@ -522,7 +522,7 @@ namespace VM2HMI
             }
             set
             {
-                this.lblMax = ReplaceLabel(this.lblMax, value);
+                this.lblMax = value;
                 this.Invalidate();
                 this.Update();
             }
@@ -826,14 +826,8 @@ namespace VM2HMI
                 }
             }
 
-            if (min != null)
-            {
-                min.Text = found ? "Min " + FormatValue(lowest) : String.Empty;
-            }
-            if (max != null)
-            {
-                max.Text = found ? "Max " + FormatValue(highest) : String.Empty;
-            }
+            min.Text = found ? "Min " + FormatValue(lowest) : String.Empty;
+            max.Text = found ? "Max " + FormatValue(highest) : String.Empty;
 
             graph.Invalidate();
             graph.Update();
@@ -872,29 +866,9 @@ namespace VM2HMI
         /// <summary>
         /// Writes a value with one decimal as the graph shows it.
         /// </summary>
-        private static string FormatValue(float value)
+        internal static string FormatValue(float value)
         {
             return value.ToString("f1", CultureInfo.CurrentCulture);
-        }
-
-        /// <summary>
-        /// Puts the label given in the place of the current one in the controls of the graph.
-        /// </summary>
-        private Label ReplaceLabel(Label current, Label value)
-        {
-            if (value != current)
-            {
-                if (current != null)
-                {
-                    this.Controls.Remove(current);
-                }
-                if (value != null)
-                {
-                    this.Controls.Add(value);
-                    value.BringToFront();
-                }
-            }
-            return value;
         }
         #endregion
     }

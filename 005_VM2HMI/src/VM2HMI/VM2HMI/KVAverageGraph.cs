@@ -191,7 +191,7 @@ namespace VM2HMI
             }
             set
             {
-                this.lblMin = ReplaceLabel(this.lblMin, value);
+                this.lblMin = value;
                 this.Invalidate();
                 this.Update();
             }
@@ -208,7 +208,7 @@ namespace VM2HMI
             }
             set
             {
-                this.lblMax = ReplaceLabel(this.lblMax, value);
+                this.lblMax = value;
                 this.Invalidate();
                 this.Update();
             }
@@ -418,7 +418,7 @@ namespace VM2HMI
                 value = 0;
             }
             this.kvAverage = value;
-            YValue = FormatValue(value);
+            YValue = Graph.FormatValue(value);
 
             //the lowest and the highest values in the table
             float lowest = 0;
@@ -440,14 +440,8 @@ namespace VM2HMI
                 }
             }
 
-            if (Min != null)
-            {
-                Min.Text = found ? "Min " + FormatValue(lowest) : String.Empty;
-            }
-            if (Max != null)
-            {
-                Max.Text = found ? "Max " + FormatValue(highest) : String.Empty;
-            }
+            Min.Text = found ? "Min " + Graph.FormatValue(lowest) : String.Empty;
+            Max.Text = found ? "Max " + Graph.FormatValue(highest) : String.Empty;
 
             this.Invalidate();
             this.Update();
@@ -529,34 +523,6 @@ namespace VM2HMI
             }
             kvAverage = sum / 3000;
             return true;
-        }
-
-        /// <summary>
-        /// Writes a value with one decimal as the graph shows it.
-        /// </summary>
-        private static string FormatValue(float value)
-        {
-            return value.ToString("f1", CultureInfo.CurrentCulture);
-        }
-
-        /// <summary>
-        /// Puts the label given in the place of the current one in the controls of the graph.
-        /// </summary>
-        private Label ReplaceLabel(Label current, Label value)
-        {
-            if (value != current)
-            {
-                if (current != null)
-                {
-                    this.Controls.Remove(current);
-                }
-                if (value != null)
-                {
-                    this.Controls.Add(value);
-                    value.BringToFront();
-                }
-            }
-            return value;
         }
         #endregion
     }
