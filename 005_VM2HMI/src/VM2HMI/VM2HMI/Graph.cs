@@ -851,7 +851,7 @@ namespace VM2HMI
         /// <summary>
         /// Reads a value of a row. Returns false, with the value 0, when the cell is empty.
         /// </summary>
-        private static bool TryReadValue(DataLine row, string column, out float value)
+        internal static bool TryReadValue(DataLine row, string column, out float value)
         {
             object cell = row[column];
             if (cell == null || cell is DBNull)

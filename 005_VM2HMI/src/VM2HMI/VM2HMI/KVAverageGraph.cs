@@ -513,13 +513,13 @@ namespace VM2HMI
             float sum = 0;
             for (int i = 0; i < voltageColumns.Length; i++)
             {
-                object cell = row[voltageColumns[i]];
-                if (cell == null || cell is DBNull)
+                float voltage;
+                if (!Graph.TryReadValue(row, voltageColumns[i], out voltage))
                 {
                     kvAverage = 0;
                     return false;
                 }
-                sum += Convert.ToSingle(cell, CultureInfo.InvariantCulture);
+                sum += voltage;
             }
             kvAverage = sum / 3000;
             return true;
