@@ -2314,6 +2314,7 @@ namespace VM2HMI
                 dataEntry.Dispose();
                 heatSummary.Dispose();
                 dataReaderThread.Abort();
+                this.Closing -= new CancelEventHandler(this.VM2HMIForm_Closing);
                 Application.Exit();
 
             }//end if
