@@ -801,33 +801,22 @@ namespace VM2HMI
             graph.barHeights[2] = BarHeight(value3, maxScaleValue);
 
             //the lowest and the highest values of the three bars in the table
-            float lowest = 0;
-            float highest = 0;
-            bool found = false;
+            float lowest = float.MaxValue;
+            float highest = float.MinValue;
             for (int i = 0; i <= lastRow; i++)
             {
                 DataLine line = variables[i];
                 for (int j = 0; j < columns.Length; j++)
                 {
                     float value;
-                    if (!TryReadValue(line, columns[j], out value))
+                    if (TryReadValue(line, columns[j], out value))
                     {
-                        continue;
+                        lowest = Math.Min(lowest, value);
+                        highest = Math.Max(highest, value);
                     }
-                    if (!found || value < lowest)
-                    {
-                        lowest = value;
-                    }
-                    if (!found || value > highest)
-                    {
-                        highest = value;
-                    }
-                    found = true;
                 }
             }
-
-            min.Text = found ? "Min " + FormatValue(lowest) : String.Empty;
-            max.Text = found ? "Max " + FormatValue(highest) : String.Empty;
+            ShowRange(min, max, lowest, highest);
 
             graph.Invalidate();
             graph.Update();
@@ -861,6 +850,17 @@ namespace VM2HMI
             }
             value = Convert.ToSingle(cell, CultureInfo.InvariantCulture);
             return true;
+        }
+
+        /// <summary>
+        /// Writes in min and max the lowest and the highest value, or nothing when no value was read 
+        /// (lowest is still above highest).
+        /// </summary>
+        internal static void ShowRange(Label min, Label max, float lowest, float highest)
+        {
+            bool found = lowest <= highest;
+            min.Text = found ? "Min " + FormatValue(lowest) : String.Empty;
+            max.Text = found ? "Max " + FormatValue(highest) : String.Empty;
         }
 
         /// <summary>

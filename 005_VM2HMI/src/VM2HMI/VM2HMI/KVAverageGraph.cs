@@ -421,27 +421,17 @@ namespace VM2HMI
             YValue = Graph.FormatValue(value);
 
             //the lowest and the highest values in the table
-            float lowest = 0;
-            float highest = 0;
-            bool found = false;
+            float lowest = float.MaxValue;
+            float highest = float.MinValue;
             for (int i = 0; i <= lastRow; i++)
             {
                 if (ReadKVAverage(variables[i], out value))
                 {
-                    if (!found || value < lowest)
-                    {
-                        lowest = value;
-                    }
-                    if (!found || value > highest)
-                    {
-                        highest = value;
-                    }
-                    found = true;
+                    lowest = Math.Min(lowest, value);
+                    highest = Math.Max(highest, value);
                 }
             }
-
-            Min.Text = found ? "Min " + Graph.FormatValue(lowest) : String.Empty;
-            Max.Text = found ? "Max " + Graph.FormatValue(highest) : String.Empty;
+            Graph.ShowRange(Min, Max, lowest, highest);
 
             this.Invalidate();
             this.Update();
