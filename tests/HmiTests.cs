@@ -161,12 +161,15 @@ namespace Program.Tests
                 hmi.Click("btnVoltCurr_Click");
                 Assert.True(flag("voltCurr") && !flag("stability"));
 
-                hmi.Click("btnTrends_Click");
-                Assert.True(shown("trendsControls") && !shown("graphsAndTablesControls"));
                 hmi.Click("btnDataEntry_Click");
                 Assert.True(shown("dataEntryControls") && !shown("zedGraphControl1"));
+                hmi.Click("btnTrends_Click");
+                Assert.True(shown("trendsControls") && shown("lblScreen") && !shown("graphsAndTablesControls"));
+                hmi.Click("btnDataEntry_Click");
                 hmi.Click("btnOverView_Click");
+                // the overview comes back on the chart it was left on, whichever way it was left
                 Assert.True(shown("zedGraphControl1") && shown("graphsAndTablesControls") && !shown("dataEntryControls"));
+                Assert.True(flag("voltCurr") && !flag("trends"));
 
                 hmi.Click("btnZoomIn_Click");
                 hmi.Tick();

@@ -1851,6 +1851,7 @@ namespace VM2HMI
             zedGraphControl1.Visible = true;
             PanelZoomOptions.Visible = false;
             PanelScroll.Visible = true;
+            lblScreen.Visible = true;
             dataEntryControls.Visible = false;
             btnOverView.Enabled = true;
             btnTrends.Enabled = false;
@@ -1877,7 +1878,8 @@ namespace VM2HMI
         private void btnDataEntry_Click(object sender, System.EventArgs e)
         {
             setSecondaryButtonImages("dataEntry", "./Images/DEntrySelected.gif");
-            lastOption = overViewOption;
+            if (lastOption == "trends")
+                lastOption = overViewOption;
             zedGraphControl1.Visible = false;
             btnOverView.BackColor = Color.White;
             btnTrends.BackColor = Color.White;
@@ -1908,7 +1910,8 @@ namespace VM2HMI
         private void btnOverView_Click(object sender, System.EventArgs e)
         {
             setSecondaryButtonImages("overview", "./Images/OverviewSelected.gif");
-            lastOption = overViewOption;
+            if (lastOption == "trends")
+                lastOption = overViewOption;
             trends = false;
             zedGraphControl1.Visible = true;
             graphsAndTablesControls.ShowGraphsAndTables();
