@@ -71,6 +71,7 @@ namespace Program.Tests
                 Assert.Equal(before[0].ToString(), run.SharedData.GetCurrentData(3600)[0].ToString());
 
                 run.Logger.Dispose();
+                System.Threading.Thread.Sleep(6000); // more failed reads than the limit, with nobody asking
                 Exception offline = null;
                 ProgramProcess.WaitFor(() =>
                 {

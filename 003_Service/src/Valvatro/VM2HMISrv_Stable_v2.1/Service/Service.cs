@@ -619,7 +619,7 @@ namespace VM2HMIData
             private void CheckIfLoggerIsRunning()
             {
                 int loggerOffLineTime = Convert.ToInt32(ConfigurationManager.AppSettings.Get("LoggerOffLineTime"));
-                if (errorTimes == loggerOffLineTime)
+                if (errorTimes >= loggerOffLineTime)
                 {
                     errorTimes = 0;
                     throw new RemotingException("Furnace Logger is not running");
