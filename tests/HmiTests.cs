@@ -140,6 +140,15 @@ namespace Program.Tests
                 hmi.Click("btnStability_Click");
                 hmi.Tick();
                 Assert.Equal(Convert.ToDouble(last["Stability Factor"]), pane.CurveList[0].Points[rows.Count - 1].Y);
+
+                // Trends: the real-time table gives the selected variable the value its curve ends on
+                TrendsControls trends = hmi.Get<TrendsControls>("trendsControls");
+                hmi.Do(() => trends.DropDownListTrend1.SelectedValue = "Phase A Secondary Current (kA)");
+                hmi.Click("btnTrends_Click");
+                hmi.Tick();
+                Assert.Equal(Convert.ToDouble(last["Phase A Secondary Current (kA)"]), pane.CurveList[0].Points[rows.Count - 1].Y);
+                Assert.Equal(Convert.ToString(last["Phase A Secondary Current (kA)"]),
+                             hmi.Do(() => hmi.Get<RTTableValues>("rtTableValues").CurrentValue1Label.Text));
             }
         }
     

@@ -1464,13 +1464,10 @@ namespace VM2HMI
             values["Phase B Current THD"] = variables[lastRow]["Phase B Current THD"];
             values["Phase C Current THD"] = variables[lastRow]["Phase C Current THD"];
             float AphCurr = Convert.ToSingle(variables[lastRow]["Phase A Secondary Current (kA)"], CultureInfo.CurrentCulture);
-            AphCurr /= 1000;
             values["Phase A Secondary Current (kA)"] = AphCurr;
             float BphCurr = Convert.ToSingle(variables[lastRow]["Phase B Secondary Current (kA)"], CultureInfo.CurrentCulture);
-            BphCurr /= 1000;
             values["Phase B Secondary Current (kA)"] = BphCurr;
             float CphCurr = Convert.ToSingle(variables[lastRow]["Phase C Secondary Current (kA)"], CultureInfo.CurrentCulture);
-            CphCurr /= 1000;
             values["Phase C Secondary Current (kA)"] = CphCurr;
             values["Power Factor (0-100%)"] = variables[lastRow]["Power Factor (0-100%)"];
             values["Power Real - MW"] = Convert.ToSingle(variables[lastRow]["Power Real - MW"], CultureInfo.CurrentCulture);
