@@ -74,6 +74,7 @@ namespace Program.Tests
             client.MessageArrived += delegate(byte[] message) { received = message; };
             client.Send(new byte[] { 1, 2, 3 });
             Assert.Equal(new byte[] { 1, 2, 3 }, received);
+            new ModuleRelay.Client().Send(new byte[] { 4 }); // nobody observes it: nothing is raised
         }
 
         [Fact]

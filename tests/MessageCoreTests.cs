@@ -80,6 +80,28 @@ namespace Program.Tests
         {
             Table back = (Table)FrameHandler.Unserialize(FrameHandler.Serialize(MakeTable()));
             AssertSameTable(MakeTable(), back);
+
+            // dates are written as they are read, whatever the calendar of the writer's culture
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("th-TH");
+            try { back = (Table)FrameHandler.Unserialize(FrameHandler.Serialize(MakeTable())); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            Assert.Equal(When.AddSeconds(2), back[2]["Time"]);
+        }
+
+        [Fact]
+        public void TableCloneKeepsItsOwnRowsColumnsAndProperties()
+        {
+            Table table = MakeTable();
+            table.Properties["seconds"] = 2;
+            Table clone = (Table)table.Clone();
+            clone.RemoveAt(0);
+            clone.Columns.Add("Extra", typeof(int));
+            clone.Properties["seconds"] = 1;
+            Assert.Equal(3, table.Count);
+            Assert.Equal(5, table.Columns.Count);
+            Assert.Equal(2, table.Properties["seconds"]);
+            Assert.Equal(table[1], clone[0]);
         }
 
         [Fact]

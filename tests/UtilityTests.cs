@@ -22,6 +22,7 @@ namespace Program.Tests
 
             Memory.Clear(dst, 1, 6);
             Assert.Equal(new byte[] { 2, 0, 0, 0, 0, 0, 7 }, dst);
+            Assert.Throws<System.ArgumentException>(() => Memory.Clear(dst, -1, 0));
             Assert.Throws<System.ArgumentException>(() => Memory.Compare(src, new byte[2], 3));
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 
@@ -35,7 +36,7 @@ namespace MessageCore
                     _writer.Write((char)data);
                     break;
                 case DataType.DateTime:
-                    _writer.Write(((DateTime)data).ToString("MM-dd-yyyy HH:mm:ss.ff"));
+                    _writer.Write(((DateTime)data).ToString("MM-dd-yyyy HH:mm:ss.ff", CultureInfo.InvariantCulture));
                     break;
                 case DataType.Decimal:
                     _writer.Write((decimal)data);

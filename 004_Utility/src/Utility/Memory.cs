@@ -134,7 +134,7 @@ namespace Utility
 		public static unsafe void Clear(byte[] src, int begin, int end)
 		{
 			// check arguments
-			if ((begin > end) || (begin > src.Length) || (end > src.Length))
+			if ((begin < 0) || (begin > end) || (begin > src.Length) || (end > src.Length))
 			{
 				throw new ArgumentException();
 			}

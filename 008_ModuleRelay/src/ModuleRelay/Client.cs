@@ -17,7 +17,8 @@ namespace ModuleRelay
 
         public void Send(byte[] message)
         {
-            _delegate.Invoke(message);
+            if (_delegate != null)
+                _delegate.Invoke(message);
         }
     }
 }

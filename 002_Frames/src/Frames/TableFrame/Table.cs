@@ -126,9 +126,9 @@ using System.Data;
             tebx._class = _class;
             tebx._type = _type;
             tebx._operation = _operation;
-            tebx._columns = _columns;
-            tebx._dataLines = _dataLines;
-            tebx._properties = _properties;
+            tebx._columns = (CS)_columns.Copy();
+            tebx._dataLines = (ArrayList)_dataLines.Clone();
+            tebx._properties = (Hashtable)_properties.Clone();
             return tebx;
         }
         public override string ToString()
