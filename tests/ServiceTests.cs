@@ -80,6 +80,17 @@ namespace Program.Tests
                     return offline != null;
                 }, "the logger reported as not running");
                 Assert.Equal("Furnace Logger is not running", offline.Message);
+
+                // started again while the logger is away, it has read no row: asked for its last seconds, it tells why
+                run.Service.Stop();
+                run.Service = new ProgramProcess("mono-service", "--no-daemon -l:service.lock c:/VM2HMI/Service/VM2HMIData.exe", run.Root, null);
+                string answer = null;
+                ProgramProcess.WaitFor(() =>
+                {
+                    try { answer = run.SharedData.GetCurrentData(3600).Count + " rows"; }
+                    catch (Exception e) { answer = e.Message; }
+                    return answer == "Furnace Logger is not running";
+                }, "the logger reported as not running before any row");
             }
         }
 

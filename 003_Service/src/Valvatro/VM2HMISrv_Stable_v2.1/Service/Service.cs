@@ -37,6 +37,7 @@ namespace VM2HMIData
         #region Remoting variables
         private string channelName;
         private string sharedPort;
+        private string bindTo;
         #endregion
         #region Timing variables
         private bool firstTime;
@@ -87,6 +88,7 @@ namespace VM2HMIData
             fileName = ConfigurationManager.AppSettings.Get("FileName");
             channelName = ConfigurationManager.AppSettings.Get("ChannelName");
             sharedPort = ConfigurationManager.AppSettings.Get("SharedPort");
+            bindTo = ConfigurationManager.AppSettings.Get("BindTo");
 
             startTime = DateTime.Now;
 			startQueueTime = DateTime.Now;
@@ -244,13 +246,16 @@ namespace VM2HMIData
 						loggerData[keyValue[0]] = keyValue[1];
 					}
 
-					if(firstTime)
+					lock (variables)
 					{
-						InitializeRealTimeChartPersistedData();
-						firstTime = false;
-					}
+						if(firstTime)
+						{
+							InitializeRealTimeChartPersistedData();
+							firstTime = false;
+						}
 
-                    FillRealTimeDataTable(); 
+						FillRealTimeDataTable(); 
+					}
 					CheckIntervalToPersistData(interval2Persist);
 									
 				}
@@ -545,6 +550,7 @@ namespace VM2HMIData
                 IDictionary props = new Hashtable();
                 props["port"] = sharedPort;
                 props["name"] = channelName;
+                props["bindTo"] = bindTo;
                 // Instanciate and register the TCPChannel
                 TcpChannel _tcp = new TcpChannel(props, null, binarySink);
                 ChannelServices.RegisterChannel(_tcp, false);
@@ -567,12 +573,15 @@ namespace VM2HMIData
                 {
                     Table tmpVariables = new Table();
                     tmpVariables.Columns = variables.Columns;
-                    for (int i = 0; i < variables.Count; i++)
+                    lock (variables)
                     {
-                        DateTime tmpDateTime = Convert.ToDateTime(variables[i]["DateTime"], CultureInfo.InvariantCulture);
-                        if (tmpDateTime > from && tmpDateTime <= to)
+                        for (int i = 0; i < variables.Count; i++)
                         {
-                            tmpVariables.Add(variables[i]);
+                            DateTime tmpDateTime = Convert.ToDateTime(variables[i]["DateTime"], CultureInfo.InvariantCulture);
+                            if (tmpDateTime > from && tmpDateTime <= to)
+                            {
+                                tmpVariables.Add(variables[i]);
+                            }
                         }
                     }
                     int data_period = 0;
@@ -595,10 +604,12 @@ namespace VM2HMIData
 
             public Table GetCurrentData(int seconds)
             {
-
-                DateTime lastDateTime = (DateTime)variables[variables.Count - 1]["DateTime"];
-                DateTime fromDateTime = lastDateTime.AddSeconds(-seconds);
-                return GetDateRangeData(fromDateTime, lastDateTime);
+                lock (variables)
+                {
+                    DateTime lastDateTime = variables.Count > 0 ? (DateTime)variables[variables.Count - 1]["DateTime"] : DateTime.Now;
+                    DateTime fromDateTime = lastDateTime.AddSeconds(-seconds);
+                    return GetDateRangeData(fromDateTime, lastDateTime);
+                }
             }
             public string UpdateNexusLogger(int heatNo, string dataEntry) 
             {
