@@ -246,13 +246,20 @@ namespace Program.Tests
                     DataEntryControls dataEntry = hmi.Get<DataEntryControls>("dataEntryControls");
                     Assert.Equal(rows[1]["HeatNumber"].ToString(), hmi.Do(() => dataEntry.Previous1Data.HeatNumberText));
                 }
+
+                // a change of heat with no previous heat entered persists the current heat alone
+                while (rows.Count > 1)
+                    rows.RemoveAt(1);
+                saved.WriteXml(persisted, System.Data.XmlWriteMode.WriteSchema);
+                using (HmiRun hmi = new HmiRun(folder))
+                    Assert.Equal("", hmi.Do(() => hmi.Get<DataEntryControls>("dataEntryControls").Previous1Data.HeatNumberText));
             }
         }
 
         [Fact]
         public void FoamySlagAboveTheScaleIsClampedAndReadBackAtTheNextStart()
         {
-            string data = Readings("1201,1,2,80,13,55,34000,34300,34600,40000,41000,42000,65000,30000,55000");
+            string data = Readings("1201,1,2,80,13,55,34000,34300,34600,150000,151000,152000,65000,30000,55000");
             string folder = HmiRun.NewFolder();
             using (ServiceRun service = new ServiceRun(data, 1000, LoggerPort, SharedPort))
             {
@@ -263,6 +270,11 @@ namespace Program.Tests
                     hmi.Do(() => values.FoamySlagTextBox.Text = "250");
                     hmi.Tick();
                     Assert.Equal("100", hmi.Do(() => values.FoamySlagTextBox.Text));
+
+                    // this heat's foamy slag is the average of the stability read while the furnace is on
+                    GraphsAndTablesControls graphs = hmi.Get<GraphsAndTablesControls>("graphsAndTablesControls");
+                    ProgramProcess.WaitFor(() => (int)HmiRun.Field(hmi.Form, "points") > 12, "the furnace on for 12 ticks");
+                    Assert.Equal(55f.ToString("f2", CultureInfo.CurrentCulture), hmi.Do(() => graphs.HeatSummary.FoamySlagThisHeat));
                     hmi.Do(() =>
                     {
                         values.PersistStabilityIndexData((Table)HmiRun.Field(typeof(VM2HmiForm), "stabilityIndex"));

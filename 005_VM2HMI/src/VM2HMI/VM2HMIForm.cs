@@ -35,6 +35,7 @@ namespace VM2HMI
         private int eohaux;
         private int heatNumberAux;
         private static MessageCore.Table variables;
+        private static readonly object variablesLock = new object();
         private static DataSet dataEntry;
         private static DataSet heatSummary;
         private static MessageCore.Table stabilityIndex;
@@ -916,7 +917,7 @@ namespace VM2HMI
             ISharedData isd = (ISharedData)Activator.GetObject(typeof(ISharedData), uri);
             while (true)
             {
-                lock (variables.SyncRoot)
+                lock (variablesLock)
                 {
                     if (firstTime)
                     {
@@ -1021,7 +1022,7 @@ namespace VM2HMI
             int endOfHeat;
             VariableScales variableScales;
             DateTime tendency;
-            lock (variables.SyncRoot)
+            lock (variablesLock)
             {
                 if (variables.Count > 0)
                 {
@@ -1330,7 +1331,7 @@ namespace VM2HMI
             {
                 avgFoamy += Math.Min(100, Convert.ToSingle(foamyArray[i], CultureInfo.InvariantCulture));
             }//end for
-            average = avgFoamy / points;
+            average = avgFoamy / eliminator;
             return average;
         }//end GetFoamyAvg
 

@@ -266,6 +266,8 @@ namespace VM2HMI
         /// <param name="dataEntry">DataSet where thedata is stored persisted from.</param>
         private void AssignPersistedData(DataSet dataEntry)
         {
+            if (dataEntry.Tables[0].Rows.Count < 2)
+                return;
             DataRow dataRow = dataEntry.Tables[0].Rows[1];
             DataEntry Previous = Previous1;
             AssingPreviousNPersistedData(Previous, dataRow);
