@@ -83,7 +83,7 @@ namespace Program.Tests
 
                 // started again while the logger is away, it has read no row: asked for its last seconds, it tells why
                 run.Service.Stop();
-                run.Service = new ProgramProcess("mono-service", "--no-daemon -l:service.lock c:/VM2HMI/Service/VM2HMIData.exe", run.Root, null);
+                run.StartService(false);
                 string answer = null;
                 ProgramProcess.WaitFor(() =>
                 {

@@ -133,11 +133,12 @@ namespace Program.Tests
 
         public string ErrorLog { get { return File.ReadAllText(Path.Combine(ServiceFolder, "Logs", "ErrorLog.txt")); } }
 
-        public void StartService()
+        public void StartService(bool waitForRows = true)
         {
             Service = new ProgramProcess("mono-service", "--no-daemon -l:service.lock c:/VM2HMI/Service/VM2HMIData.exe", Root, null);
             SharedData = (ISharedData)Activator.GetObject(typeof(ISharedData), Uri);
-            ProgramProcess.WaitFor(() => Rows(3600) > 0, "rows from the service");
+            if (waitForRows)
+                ProgramProcess.WaitFor(() => Rows(3600) > 0, "rows from the service");
         }
 
         /// <summary>How many rows the service serves for the last seconds; 0 while it serves none.</summary>
