@@ -77,12 +77,12 @@ namespace SecurityCore
       }
       set
       {
-        MemoryStream VersioningMemento = new MemoryStream(value);
-        this.Unserialize(VersioningMemento);
+        MemoryStream si = new MemoryStream(value);
+        this.Unserialize(si);
       }
     }
 
-    public byte[] PriavteMemento
+    public byte[] PrivateMemento
     {
       get
       {

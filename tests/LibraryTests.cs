@@ -37,7 +37,7 @@ namespace Program.Tests
             Assert.Equal("client 42", Encoding.ASCII.GetString(opened.Secret));
 
             RSAKey privateKey = new RSAKey();
-            privateKey.PriavteMemento = server.RSAKey.PriavteMemento;
+            privateKey.PrivateMemento = server.RSAKey.PrivateMemento;
             RSAServer restored = new RSAServer();
             restored.RSAKey = privateKey;
             Assert.Equal(envelope.Secret, restored.DecryptEnvelope(client.EncryptEnvelope(envelope)).Secret);

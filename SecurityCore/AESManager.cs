@@ -46,7 +46,7 @@ namespace SecurityCore
 
     public byte[] Decrypt(byte[] ciphertext)
     {
-      byte[] b = new byte[100];
+      byte[] b;
       MemoryStream ms = new MemoryStream(ciphertext);
 
       CryptoStream cs = new CryptoStream(ms, _aes.CreateDecryptor(),
