@@ -100,16 +100,16 @@ namespace Synolio.WindowsControls.AutoResize
 
 				if(!(CurrentControl is MdiClient))
 				{
-					ControlExtender CurrentExtender;
+					ControlExtender NewExtender;
 
 					//add a new controlExtender object for this control to the collection if there's
 					//not one already there for this control
 					if(!this.ControlExtenderCollection.Contains(CurrentControl))
 					{
-						CurrentExtender = new ControlExtender();
-						this.ControlExtenderCollection.Add(CurrentControl, CurrentExtender);
+						NewExtender = new ControlExtender();
+						this.ControlExtenderCollection.Add(CurrentControl, NewExtender);
 
-						CurrentExtender.ControlExtender_PreResize +=new 
+						NewExtender.ControlExtender_PreResize +=new 
                             ControlExtender.ControlExtender_PreResizeEventHandler(Fire_PreResize);
 					}
 
@@ -118,17 +118,17 @@ namespace Synolio.WindowsControls.AutoResize
 						this.IterateControls(CurrentControl);
 					}
 
-					ControlExtender CurrentExtender2;
-					CurrentExtender2 = (ControlExtender)(this.ControlExtenderCollection[CurrentControl]);
+					ControlExtender CurrentExtender;
+					CurrentExtender = (ControlExtender)(this.ControlExtenderCollection[CurrentControl]);
 
 					//gets the original heights, widths, tops, lefts, and font for this control, or updates them if
 					//the size has changed independantly of this application
-					CurrentExtender2.MK_CheckForChangedProperties(CurrentControl, m_dLastHRatio, 
+					CurrentExtender.MK_CheckForChangedProperties(CurrentControl, m_dLastHRatio, 
 																	m_dLastWRatio, m_sLastFRatio);
 					//takes the original sizes, applies the ratios, and resizes the controls
-					CurrentExtender2.MK_ResizeControl(CurrentControl, m_dHRatio, m_dWRatio, m_sFRatio);
+					CurrentExtender.MK_ResizeControl(CurrentControl, m_dHRatio, m_dWRatio, m_sFRatio);
 
-					CurrentExtender2.MK_RecordLastValues(CurrentControl);
+					CurrentExtender.MK_RecordLastValues(CurrentControl);
 				}
 			}
 		}
