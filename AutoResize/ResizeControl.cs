@@ -301,18 +301,18 @@ namespace Synolio.WindowsControls.AutoResize
 			/// Sets the new size ofthe control based on the ratio sent to it, and any over write rules. 
 			/// </summary>
 			/// <param name="CControl"></param>
-			/// <param name="m_dHRatio"></param>
-			/// <param name="m_dWRatio"></param>
-			/// <param name="m_sFRatio"></param>
-			public void MK_ResizeControl(System.Windows.Forms.Control CControl, double m_dHRatio, 
-                                        double m_dWRatio, Single m_sFRatio)
+			/// <param name="dHRatio"></param>
+			/// <param name="dWRatio"></param>
+			/// <param name="sFRatio"></param>
+			public void MK_ResizeControl(System.Windows.Forms.Control CControl, double dHRatio, 
+                                        double dWRatio, Single sFRatio)
 			{
 				//apply the current container size
-				this.m_iNewHeight = Convert.ToInt32(System.Math.Round(m_dHRatio * this.m_dInitialHeight));
-				this.m_iNewWidth = Convert.ToInt32(System.Math.Round(m_dWRatio * this.m_dInitialWidth));
-				this.m_iNewTop = Convert.ToInt32(System.Math.Round(m_dHRatio * this.m_dInitialTop));
-				this.m_iNewLeft = Convert.ToInt32(System.Math.Round(m_dWRatio * this.m_dInitialLeft));
-				this.m_sNewFontSize = m_sFRatio * this.m_sInitialFontSize;
+				this.m_iNewHeight = Convert.ToInt32(System.Math.Round(dHRatio * this.m_dInitialHeight));
+				this.m_iNewWidth = Convert.ToInt32(System.Math.Round(dWRatio * this.m_dInitialWidth));
+				this.m_iNewTop = Convert.ToInt32(System.Math.Round(dHRatio * this.m_dInitialTop));
+				this.m_iNewLeft = Convert.ToInt32(System.Math.Round(dWRatio * this.m_dInitialLeft));
+				this.m_sNewFontSize = sFRatio * this.m_sInitialFontSize;
 
 				//any over-rides that need to be built can be built here.
 				this.m_bIgnoreControl = false;
