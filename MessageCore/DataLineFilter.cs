@@ -3,17 +3,14 @@ using System.Collections;
 
 namespace MessageCore
 {
-using DL = MessageCore.DataLine;
-using CS = MessageCore.ColumnSet;
-using AL = System.Collections.ArrayList;
     public class DataLineFilter
     {
         private DataLineFilter() {}
         
         // filter a datarow 
-        public static DL Filter(DL source ,CS output)
+        public static DataLine Filter(DataLine source ,ColumnSet output)
         {		
-            DL line = new DL();
+            DataLine line = new DataLine();
             line.Columns = output;
             foreach(Column col in output)
             {
@@ -32,11 +29,11 @@ using AL = System.Collections.ArrayList;
             return line;
         }
 
-        public static DL Union(AL sources,CS output)
+        public static DataLine Union(ArrayList sources,ColumnSet output)
         {		
-            DL line = new DL();
+            DataLine line = new DataLine();
             line.Columns = output;						
-            foreach(DL source in sources)
+            foreach(DataLine source in sources)
             {
                 foreach(Column col in source.Columns)
                 {
@@ -56,9 +53,9 @@ using AL = System.Collections.ArrayList;
             return line;
         }
 
-        public static DL Union(DL source1 , DL source2 , CS output)
+        public static DataLine Union(DataLine source1 , DataLine source2 , ColumnSet output)
         {
-            AL tmp = new AL();
+            ArrayList tmp = new ArrayList();
             tmp.Add(source1);tmp.Add(source2);
             return Union(tmp,output);
         }

@@ -6,19 +6,16 @@ using ICSharpCode.SharpZipLib.Zip.Compression;
 
 namespace MessageCore
 {
-using FS = MessageCore.FrameSet;
-using MH = MessageCore.MessageHeader;
-using FH = MessageCore.FrameHeader;
     public sealed class MessageHandler
     {
-        public static FS Unserialize(byte[] message)
+        public static FrameSet Unserialize(byte[] message)
         {
             MemoryStream stream = new MemoryStream(message);
             return Unserialize(stream);
         }
-        public static FS Unserialize(Stream stream)
+        public static FrameSet Unserialize(Stream stream)
         {
-            MH messageHeader = new MH();
+            MessageHeader messageHeader = new MessageHeader();
             messageHeader.Unserialize(stream);
             BinaryReader reader = new BinaryReader(stream);
             UInt16 count = reader.ReadUInt16();
@@ -31,9 +28,9 @@ using FH = MessageCore.FrameHeader;
             }
             return UnserializeFrames(count,stream);
         }
-        private static FS UnserializeFrames(int count, Stream stream)
+        private static FrameSet UnserializeFrames(int count, Stream stream)
         {
-            FS frames = new FS();
+            FrameSet frames = new FrameSet();
             for(int i = 0;i< count;i++)
             {
                 FrameHeader header = new FrameHeader();
@@ -45,7 +42,7 @@ using FH = MessageCore.FrameHeader;
             }
             return frames;
         }
-        public static byte[] Serialize(FS frames)
+        public static byte[] Serialize(FrameSet frames)
         {
             MemoryStream stream = new MemoryStream();
             Serialize(frames,stream);
@@ -53,7 +50,7 @@ using FH = MessageCore.FrameHeader;
             stream.Close();
             return tag;
         }
-        public static byte[] Serialize(IDictionary properties, FS frames)
+        public static byte[] Serialize(IDictionary properties, FrameSet frames)
         {
             MemoryStream stream = new MemoryStream();
             Serialize(properties,frames,stream);
@@ -61,13 +58,13 @@ using FH = MessageCore.FrameHeader;
             stream.Close();
             return tag;
         }
-        public static void Serialize(FS frames,Stream stream)
+        public static void Serialize(FrameSet frames,Stream stream)
         {
             Serialize(null,frames,stream);
         }
-        public static void Serialize(IDictionary properties,FS frames, Stream stream)
+        public static void Serialize(IDictionary properties,FrameSet frames, Stream stream)
         {
-            MH messageHeader = SetProperties(properties);
+            MessageHeader messageHeader = SetProperties(properties);
             if(frames.Count <= 0)
                 throw new InvalidMessageException("Can't serialize a tag with out any frames, there must be at least one present.");
             // write the message header
@@ -89,9 +86,9 @@ using FH = MessageCore.FrameHeader;
                 SererializeFrames(frames,stream);
             }
         }
-        private static MH SetProperties(IDictionary properties)
+        private static MessageHeader SetProperties(IDictionary properties)
         {
-            MH messageHeader = new MH();
+            MessageHeader messageHeader = new MessageHeader();
             if(properties != null)
             {
                 if(properties["Compression"] != null)

@@ -3,8 +3,6 @@ using System.IO;
 using System.Text;
 namespace MessageCore
 {
-using DL = MessageCore.DataLine;	
-using CS = MessageCore.ColumnSet;
 using System.Collections;
 using System.Data;
     [Serializable]
@@ -13,7 +11,7 @@ using System.Data;
         // ArrayList may be not be the most efficient, but I like it better then a standard array,
         // because of the ability to grow the array.
         private ArrayList	_dataLines = new ArrayList();
-        private CS		    _columns = new CS();
+        private ColumnSet		    _columns = new ColumnSet();
         private	string		_name = String.Empty;
         private	string		_class = String.Empty;
         private	string		_type = String.Empty;
@@ -26,8 +24,8 @@ using System.Data;
         public string Class	{get{return _class;} set{_class = value.Trim();}}
         public string Type {get{return _type;} set{_type = value.Trim();}}
         public string Operation{get{return _operation;} set{_operation = value.Trim();}}
-        public DL this[int index] {get {return (DL)_dataLines[index];} set {_dataLines[index] = value;}}
-        public CS Columns{ get {return _columns;} set {_columns = value;}}
+        public DataLine this[int index] {get {return (DataLine)_dataLines[index];} set {_dataLines[index] = value;}}
+        public ColumnSet Columns{ get {return _columns;} set {_columns = value;}}
         public Hashtable Properties{ get {return _properties;}}
         public int Count {get {return _dataLines.Count;}}		
         public bool IsSynchronized{ get {return _dataLines.IsSynchronized;}}
@@ -39,7 +37,7 @@ using System.Data;
             {
                 temp.Columns.Add(col.Name,col.Type);
             }
-            foreach(DL dataLine in table)
+            foreach(DataLine dataLine in table)
             {
                 DataRow row = temp.NewRow();
                 for(int i = 0;i<table.Columns.Count;i++)	{ if(dataLine[i] == null) row[i] = DBNull.Value; else row[i] = dataLine[i]; }				
@@ -58,7 +56,7 @@ using System.Data;
             tebx.Columns = cs;
             foreach(DataRow row in dataTable.Rows)
             {
-                DL dl = new DL();
+                DataLine dl = new DataLine();
                 dl.Columns = cs;
                 for(int i = 0;i< row.Table.Columns.Count;i++)
                 {
@@ -77,7 +75,7 @@ using System.Data;
             writer.Write(_operation);			
             _columns.Serialize(stream);
             writer.Write((ushort)_dataLines.Count);
-            foreach(DL dl in _dataLines)
+            foreach(DataLine dl in _dataLines)
             {
                 dl.Serialize(stream);
             }
@@ -93,7 +91,7 @@ using System.Data;
             int records = reader.ReadUInt16();
             for(int i=0;i < records ; i++)
             {
-                DL dl = new DL();
+                DataLine dl = new DataLine();
                 dl.Columns = _columns;
                 dl.Deserialize(stream);
                 Add(dl);
@@ -126,7 +124,7 @@ using System.Data;
             tebx._class = _class;
             tebx._type = _type;
             tebx._operation = _operation;
-            tebx._columns = (CS)_columns.Copy();
+            tebx._columns = (ColumnSet)_columns.Copy();
             tebx._dataLines = (ArrayList)_dataLines.Clone();
             tebx._properties = (Hashtable)_properties.Clone();
             return tebx;
@@ -148,7 +146,7 @@ using System.Data;
                 }
             }
             str.Append("\n");
-            foreach(DL dl in _dataLines)
+            foreach(DataLine dl in _dataLines)
             {
                 first = true;
                 foreach(Column c in _columns)
