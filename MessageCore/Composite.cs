@@ -28,8 +28,8 @@ namespace MessageCore
             _name = reader.ReadString();
             _class = reader.ReadString();
             _type = reader.ReadString();			
-            int size = reader.ReadUInt16();			
-            UnserializeInner(size,stream);			
+            int count = reader.ReadUInt16();			
+            UnserializeInner(count,stream);			
         }
         private void UnserializeInner(int count, Stream stream)
         {
@@ -48,7 +48,7 @@ namespace MessageCore
             if(Frames.Count <= 0)
                 throw new InvalidMessageException("Can't serialize a tag with out any frames, there must " +
                     "be at least one present.");
-            long size = stream.Position;
+            long startPos = stream.Position;
             stream.Seek(Header.HeaderSize,SeekOrigin.Current);
             BinaryWriter writer = new BinaryWriter(stream,Encoding.GetEncoding(1252));
             writer.Write(_name);
@@ -57,23 +57,23 @@ namespace MessageCore
             writer.Write((ushort)Frames.Count);
             SererializeInner(stream);			
             long newPos = stream.Position;
-            Header.TagSize = (int)(newPos - size);
-            stream.Position = size;
+            Header.TagSize = (int)(newPos - startPos);
+            stream.Position = startPos;
             Header.Serialize(stream);
             stream.Position = newPos;
         }
         private void SererializeInner(Stream stream)
         {
-            MemoryStream stream1 = new MemoryStream();
+            MemoryStream body = new MemoryStream();
             foreach(FrameBase frame in _frames)
             {
-                frame.Serialize(stream1);
+                frame.Serialize(body);
                 // set the size of the frame to be used by the frame header					
-                frame.Header.TagSize = (int)stream1.Position;				
+                frame.Header.TagSize = (int)body.Position;				
                 frame.Header.Serialize(stream);
-                stream1.SetLength(stream1.Position);
-                stream1.WriteTo(stream);
-                stream1.Position = 0;
+                body.SetLength(body.Position);
+                body.WriteTo(stream);
+                body.Position = 0;
             }
         }
     }

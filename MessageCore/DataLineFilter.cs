@@ -55,9 +55,9 @@ namespace MessageCore
 
         public static DataLine Union(DataLine source1 , DataLine source2 , ColumnSet output)
         {
-            ArrayList tmp = new ArrayList();
-            tmp.Add(source1);tmp.Add(source2);
-            return Union(tmp,output);
+            ArrayList sources = new ArrayList();
+            sources.Add(source1);sources.Add(source2);
+            return Union(sources,output);
         }
     }
 }

@@ -18,11 +18,11 @@ namespace MessageCore
         }
         public static void Serialize(FrameBase frame, Stream stream)
         {
-            MemoryStream stream1 = new MemoryStream();
-            frame.Serialize(stream1);
-            frame.Header.TagSize = (int)stream1.Position;
+            MemoryStream body = new MemoryStream();
+            frame.Serialize(body);
+            frame.Header.TagSize = (int)body.Position;
             frame.Header.Serialize(stream);
-            stream1.WriteTo(stream);
+            body.WriteTo(stream);
         }
         public static FrameBase Unserialize(Stream stream)
         {

@@ -104,17 +104,17 @@ namespace MessageCore
         }
         private static void SererializeFrames(FrameSet frames, Stream stream)
         {
-            MemoryStream stream1 = new MemoryStream();
+            MemoryStream body = new MemoryStream();
             foreach(FrameBase frame in frames)
             {
-                frame.Serialize(stream1);          
+                frame.Serialize(body);          
                 // set the size of the frame to be used by the frame header					
-                frame.Header.TagSize = (int)stream1.Position;					
+                frame.Header.TagSize = (int)body.Position;					
                 frame.Header.Serialize(stream);
                 // drop any bytes left over from a previous, larger frame
-                stream1.SetLength(stream1.Position);
-                stream1.WriteTo(stream);
-                stream1.Seek(0,SeekOrigin.Begin);
+                body.SetLength(body.Position);
+                body.WriteTo(stream);
+                body.Seek(0,SeekOrigin.Begin);
             }
         }		
     }

@@ -42,10 +42,10 @@ namespace MessageCore
         internal void Unserialize(Stream stream)
         {
             BinaryReader r = new BinaryReader(stream);
-            byte[] tmp = new byte[4]; 
-            r.Read(tmp,0,4);
+            byte[] tag = new byte[4]; 
+            r.Read(tag,0,4);
             // validate message
-            if(!Utility.Memory.Compare(tmp,_tag,4))
+            if(!Utility.Memory.Compare(tag,_tag,4))
                 throw new InvalidMessageException("Invalid message, The 'TAGS' id is missing");
             _version = r.ReadByte();
                 

@@ -32,28 +32,28 @@ using System.Data;
         public object SyncRoot{get {return _dataLines.SyncRoot;}}
         public static explicit operator DataTable(Table table)
         {
-            DataTable temp = new DataTable(table.Name);
+            DataTable dataTable = new DataTable(table.Name);
             foreach(Column col in table.Columns)
             {
-                temp.Columns.Add(col.Name,col.Type);
+                dataTable.Columns.Add(col.Name,col.Type);
             }
             foreach(DataLine dataLine in table)
             {
-                DataRow row = temp.NewRow();
+                DataRow row = dataTable.NewRow();
                 for(int i = 0;i<table.Columns.Count;i++)	{ if(dataLine[i] == null) row[i] = DBNull.Value; else row[i] = dataLine[i]; }				
-                temp.Rows.Add(row); 
+                dataTable.Rows.Add(row); 
             }			
-            return temp;
+            return dataTable;
         }
         public static explicit operator Table(DataTable dataTable)
         {
-            Table tebx = new Table(dataTable.TableName);
+            Table table = new Table(dataTable.TableName);
             ColumnSet cs = new ColumnSet(dataTable.TableName);
             foreach(DataColumn col in dataTable.Columns)
             {
                 cs.Add(new Column(col.ColumnName,col.DataType));
             }
-            tebx.Columns = cs;
+            table.Columns = cs;
             foreach(DataRow row in dataTable.Rows)
             {
                 DataLine dl = new DataLine();
@@ -62,9 +62,9 @@ using System.Data;
                 {
                     if(row[i] == DBNull.Value) dl[i] = null; else dl[i] = row[i];				
                 }
-                tebx.Add(dl);
+                table.Add(dl);
             }
-            return tebx;
+            return table;
         }
         public override void Serialize(System.IO.Stream stream)
         {
@@ -119,15 +119,15 @@ using System.Data;
         }
         public object Clone()
         {
-            Table tebx = new Table();
-            tebx._name = _name;
-            tebx._class = _class;
-            tebx._type = _type;
-            tebx._operation = _operation;
-            tebx._columns = (ColumnSet)_columns.Copy();
-            tebx._dataLines = (ArrayList)_dataLines.Clone();
-            tebx._properties = (Hashtable)_properties.Clone();
-            return tebx;
+            Table table = new Table();
+            table._name = _name;
+            table._class = _class;
+            table._type = _type;
+            table._operation = _operation;
+            table._columns = (ColumnSet)_columns.Copy();
+            table._dataLines = (ArrayList)_dataLines.Clone();
+            table._properties = (Hashtable)_properties.Clone();
+            return table;
         }
         public override string ToString()
         {
