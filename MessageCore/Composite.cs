@@ -55,14 +55,14 @@ namespace MessageCore
             writer.Write(_class);
             writer.Write(_type);
             writer.Write((ushort)Frames.Count);
-            SererializeInner(stream);			
+            SerializeInner(stream);			
             long newPos = stream.Position;
             Header.TagSize = (int)(newPos - startPos);
             stream.Position = startPos;
             Header.Serialize(stream);
             stream.Position = newPos;
         }
-        private void SererializeInner(Stream stream)
+        private void SerializeInner(Stream stream)
         {
             MemoryStream body = new MemoryStream();
             foreach(FrameBase frame in _frames)

@@ -78,12 +78,12 @@ namespace MessageCore
             {
                 // create a stream that will compress the tag data			
                 DeflaterOutputStream deflaterOutputStream = new DeflaterOutputStream(stream,new Deflater(Deflater.BEST_COMPRESSION));
-                SererializeFrames(frames,deflaterOutputStream);
+                SerializeFrames(frames,deflaterOutputStream);
                 deflaterOutputStream.Finish();
             }
             else
             {
-                SererializeFrames(frames,stream);
+                SerializeFrames(frames,stream);
             }
         }
         private static MessageHeader SetProperties(IDictionary properties)
@@ -102,7 +102,7 @@ namespace MessageCore
             }			
             return messageHeader;
         }
-        private static void SererializeFrames(FrameSet frames, Stream stream)
+        private static void SerializeFrames(FrameSet frames, Stream stream)
         {
             MemoryStream body = new MemoryStream();
             foreach(FrameBase frame in frames)
