@@ -399,11 +399,11 @@ namespace VM2HMIData
 
             float PowerApparent = convertRealTimeOperations("kVAtot");
             float PowerReactive = convertRealTimeOperations("kVARtot");
-            float PowerReal = PowerReactive / 1000;
+            float PowerReactiveMVAR = PowerReactive / 1000;
             PowerApparent = PowerApparent / 1000;
 
-            float PowerReactiveMW = convertRealTimeOperations("kWtot");
-            float PowerRealMW = PowerReactiveMW / 1000;
+            float PowerRealKW = convertRealTimeOperations("kWtot");
+            float PowerRealMW = PowerRealKW / 1000;
 
             double xDateTime = new XDate(DateTime.Now);
 
@@ -429,7 +429,7 @@ namespace VM2HMIData
             RealTimeDataTableLine(dl, "SpecifiedDataSingle", "PhaseASecondaryCurrent", "Phase A Secondary Current (kA)", PhaseASecondaryCurrent);
             RealTimeDataTableLine(dl, "SpecifiedDataSingle", "PhaseBSecondaryCurrent", "Phase B Secondary Current (kA)", PhaseBSecondaryCurrent);
             RealTimeDataTableLine(dl, "SpecifiedDataSingle", "PhaseCSecondaryCurrent", "Phase C Secondary Current (kA)", PhaseCSecondaryCurrent);
-            RealTimeDataTableLine(dl, "SpecifiedDataSingle", "PowerReal", "Power Reactive - MVAR", PowerReal);
+            RealTimeDataTableLine(dl, "SpecifiedDataSingle", "PowerReal", "Power Reactive - MVAR", PowerReactiveMVAR);
             RealTimeDataTableLine(dl, "SpecifiedDataSingle", "PowerApparent", "Power Apparent - MVA", PowerApparent);
             RealTimeDataTableLine(dl, "SpecifiedDataSingle", "PowerReactive", "Power Real - MW", PowerRealMW);
             RealTimeDataTableLine(dl, "SpecifiedDataDouble", "XDateTime", "XDateTime", xDateTime);
