@@ -152,15 +152,13 @@ namespace VM2HMIData
 		{
 			errorTimes = 0;
 			_event = new AutoResetEvent(false);
-			ThreadStart ts = new ThreadStart(WorkerFunction);
-			workerThread = new Thread(ts);
+			workerThread = new Thread(new ThreadStart(WorkerFunction));
 			serviceStarted = true;
 			workerThread.Start();
 			workerThread.Priority = ThreadPriority.AboveNormal;
 			workerThread.Name = "Worker Thread";
 
-            ThreadStart ts2 = new ThreadStart(RemotingFunction);
-            remotingThread = new Thread(ts2);
+            remotingThread = new Thread(new ThreadStart(RemotingFunction));
             remotingThread.Start();
             remotingThread.Priority = ThreadPriority.BelowNormal;
             remotingThread.Name = "Remoting Thread";
@@ -409,8 +407,7 @@ namespace VM2HMIData
 
 
             XmlDocument document = new XmlDocument();
-            string tmpFileNme = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            document.Load(tmpFileNme + @"\VariablesConfig.xml");
+            document.Load(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\VariablesConfig.xml");
 
             XmlNodeList xmlNodes = document.GetElementsByTagName("Variable");
             for (int i = 0; i < xmlNodes.Count; i++)
