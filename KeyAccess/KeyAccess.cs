@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace KeyAccess
 {
 	/// <summary>
-	/// Summary description for Form1.
+	/// The window that programs the client ID and secret of a HASP key.
 	/// </summary>
 	public class KeyAccess : System.Windows.Forms.Form
 	{
@@ -198,7 +198,7 @@ namespace KeyAccess
 		{
 			errorProvider.SetError((Control)sender, "");
 			try {
-				ushort i = ushort.Parse(((TextBox)sender).Text);
+				ushort.Parse(((TextBox)sender).Text);
 			} catch {
 				e.Cancel = true;
 				errorProvider.SetError((Control)sender, "Invalid client ID");
@@ -210,7 +210,7 @@ namespace KeyAccess
 		{
 			errorProvider.SetError((Control)sender, "");
 			try {
-				Guid s = new Guid(((TextBox)sender).Text);
+				new Guid(((TextBox)sender).Text);
 			} catch {
 				e.Cancel = true;
 				errorProvider.SetError((Control)sender, "Invalid GUID");

@@ -47,7 +47,7 @@ namespace Utility
 		long _dueTime;
 
 		/// <summary>
-		/// Constructor of class WaitableEvent, use default value of the following parameter
+		/// Constructor of class WaitableTimerHandle, use default value of the following parameter
 		/// default bManualReset is false, automatically reset; no timer name
 		/// </summary>
 		public WaitableTimerHandle()
@@ -56,7 +56,7 @@ namespace Utility
 		}
 
 		/// <summary>
-		/// Constructor of class WaitableEvent
+		/// Constructor of class WaitableTimerHandle
 		/// </summary>
 		/// <param name="bManualReset">specify manual-reset or auto-reset</param>
 		public WaitableTimerHandle(bool bManualReset)
@@ -65,7 +65,7 @@ namespace Utility
 		}
 
 		/// <summary>
-		/// Constructor of class WaitableEvent
+		/// Constructor of class WaitableTimerHandle
 		/// </summary>
 		/// <param name="bManualReset">specify manual-reset or auto-reset</param>
 		/// <param name="name">The name of the Timer</param>
