@@ -2174,9 +2174,9 @@ namespace VM2HMI
         /// </history>
         private void zedGraphControl1_ZoomEvent(ZedGraphControl sender, ZoomState oldState, ZoomState newState)
         {
-            double isHLine = convertXAxisToSeconds(newState.XAxis.Step, newState.XAxis.MajorUnit);
+            double newStep = convertXAxisToSeconds(newState.XAxis.Step, newState.XAxis.MajorUnit);
             double oldStep = convertXAxisToSeconds(oldState.XAxis.Step, oldState.XAxis.MajorUnit);
-            if (isHLine > oldStep)
+            if (newStep > oldStep)
             {
                 userZoom = false;
                 currentTime = true;
