@@ -230,7 +230,6 @@ namespace VM2HMI
         /// <returns></returns>
         public string UpdateNexus(ISharedData _SharedData)
         {
-            string exceptionMessage;
             string dataEntryText;
             int heatNumber;
 
@@ -254,9 +253,7 @@ namespace VM2HMI
 
             heatNumber = Convert.ToInt32(Previous5Data.HeatNumberText, CultureInfo.InvariantCulture);
 
-            exceptionMessage = _SharedData.UpdateNexusLogger(heatNumber, dataEntryText);
-
-            return exceptionMessage;
+            return _SharedData.UpdateNexusLogger(heatNumber, dataEntryText);
         }
 
         /// <summary>

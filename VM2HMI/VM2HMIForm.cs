@@ -995,9 +995,7 @@ namespace VM2HMI
             ISharedData isd = (ISharedData)Activator.GetObject(typeof(ISharedData), uri);
             try
             {
-                MessageCore.Table freshData;
-                freshData = isd.GetDateRangeData(DateTime.Now.AddSeconds(-frameSize), DateTime.Now);
-                variables = freshData;
+                variables = isd.GetDateRangeData(DateTime.Now.AddSeconds(-frameSize), DateTime.Now);
             }
             catch (Exception ex)
             {
