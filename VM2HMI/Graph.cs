@@ -18,9 +18,6 @@ namespace VM2HMI
     /// Min and Max show the lowest and the highest value reached by the three
     /// bars over the rows of the table.
     /// </summary>
-    /// <history>
-    ///     Created [Issue 7]
-    /// </history>
     public class Graph : System.Windows.Forms.UserControl
     {
         #region Constants

@@ -16,9 +16,6 @@ namespace VM2HMI
     /// KVAverageSize place it when its value is 0; its value is written above it.
     /// Min and Max show the lowest and the highest average voltage over the rows of the table.
     /// </summary>
-    /// <history>
-    ///     Created [Issue 7]
-    /// </history>
     public class KVAverageGraph : System.Windows.Forms.UserControl
     {
         #region Constants
