@@ -27,7 +27,9 @@ namespace MessageCore
 			}
 			set
 			{
+				this._hash.Remove(this[index].Name);
 				this._columns[index] = value;
+				this._hash[value.Name] = value;
 			}
 		}
 		
@@ -39,6 +41,10 @@ namespace MessageCore
 			}
 			set
 			{
+				if(this._hash.ContainsKey(name))
+					this._columns[this.IndexOf(name)] = value;
+				else
+					this._columns.Add(value);
 				this._hash[name] = value;
 			}
 		}

@@ -34,7 +34,7 @@ namespace MessageCore
         {
             BinaryReader r = new BinaryReader(stream);
             _tag = new byte[4]; 
-            r.Read(_tag,0,4);
+            r.ReadBytes(4).CopyTo(_tag,0);
             _version = r.ReadByte();
             if(_version == 0xff)
                 throw new InvalidMessageException("Corrupt header, invalid version.");

@@ -43,7 +43,7 @@ namespace MessageCore
         {
             BinaryReader r = new BinaryReader(stream);
             byte[] tag = new byte[4]; 
-            r.Read(tag,0,4);
+            r.ReadBytes(4).CopyTo(tag,0);
             // validate message
             if(!Utility.Memory.Compare(tag,_tag,4))
                 throw new InvalidMessageException("Invalid message, The 'TAGS' id is missing");

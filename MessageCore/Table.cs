@@ -74,6 +74,8 @@ using System.Data;
             writer.Write(_type);
             writer.Write(_operation);			
             _columns.Serialize(stream);
+            if(_dataLines.Count > UInt16.MaxValue)
+                throw new InvalidMessageException("The table has too many data lines, the maximum is " + UInt16.MaxValue.ToString() + ".");
             writer.Write((ushort)_dataLines.Count);
             foreach(DataLine dl in _dataLines)
             {
