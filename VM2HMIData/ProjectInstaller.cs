@@ -71,15 +71,18 @@ namespace VM2HMIData
             {
                 base.Install(stateServer);
                 // Open the HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Services registry key
-                Microsoft.Win32.RegistryKey oSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("System").OpenSubKey("CurrentControlSet").OpenSubKey("Services");
+                using (Microsoft.Win32.RegistryKey oSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"System\CurrentControlSet\Services"))
                 // Open the key for your service, and allow writing
-                Microsoft.Win32.RegistryKey oKey = oSubKey.OpenSubKey(this.serviceInstaller1.ServiceName, true);
-                // Add your service's description as a REG_SZ value named "Description"
-                oKey.SetValue("Description", "Service that reads Nexus Data and stores it on a file so the VM2HMI can use those data.");
+                using (Microsoft.Win32.RegistryKey oKey = oSubKey.OpenSubKey(this.serviceInstaller1.ServiceName, true))
+                {
+                    // Add your service's description as a REG_SZ value named "Description"
+                    oKey.SetValue("Description", "Service that reads Nexus Data and stores it on a file so the VM2HMI can use those data.");
+                }
             }
             catch (Exception ex)
             {
                 Console.WriteLine("An exception was thrown during service installation:\n" + ex.ToString());
+                throw;
             }
         }
 
@@ -90,11 +93,13 @@ namespace VM2HMIData
                 try
                 {
                     // Open the HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Services\[YourService]\Parameters registry key
-                    Microsoft.Win32.RegistryKey oSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("System").OpenSubKey("CurrentControlSet").OpenSubKey("Services");
+                    using (Microsoft.Win32.RegistryKey oSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"System\CurrentControlSet\Services"))
                     // Open the key for your service, and allow writing
-                    Microsoft.Win32.RegistryKey oKey = oSubKey.OpenSubKey(this.serviceInstaller1.ServiceName, true);
-                    // Delete the key and any sub-keys, if it is there
-                    oKey.DeleteSubKeyTree("Parameters");
+                    using (Microsoft.Win32.RegistryKey oKey = oSubKey.OpenSubKey(this.serviceInstaller1.ServiceName, true))
+                    {
+                        // Delete the key and any sub-keys, if it is there
+                        oKey.DeleteSubKeyTree("Parameters");
+                    }
                 }
                 catch (Exception ex)
                 {

@@ -115,6 +115,7 @@ namespace VM2HMIData
 		/// </summary>
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
 			this.timer1 = new System.Timers.Timer();
 			((System.ComponentModel.ISupportInitialize)(this.timer1)).BeginInit();
 			// 
@@ -374,7 +375,7 @@ namespace VM2HMIData
 			DataLine dl = new DataLine();
             if (variables.Count > 0)
             {
-                for (int i = 0; i < variables.Count; i++)
+                for (int i = variables.Count - 1; i >= 0; i--)
                 {
                     if (Convert.ToDateTime(variables[i]["DateTime"], CultureInfo.CurrentCulture) < DateTime.Now.AddHours(-12))
                     {
@@ -487,9 +488,10 @@ namespace VM2HMIData
         {
             try
             {
-                FileStream fs = new FileStream(path + fileName, FileMode.Open, FileAccess.Read);
-                variables.Unserialize(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(path + fileName, FileMode.Open, FileAccess.Read))
+                {
+                    variables.Unserialize(fs);
+                }
             }
             catch
             {
@@ -519,9 +521,10 @@ namespace VM2HMIData
 		{
             if (variables.Count > 0)
             {
-                FileStream fs = new FileStream(path + fileName, FileMode.Create);
-                variables.Serialize(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(path + fileName, FileMode.Create))
+                {
+                    variables.Serialize(fs);
+                }
             }
             
         }
