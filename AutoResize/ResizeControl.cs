@@ -394,12 +394,11 @@ namespace Synolio.WindowsControls.AutoResize
 					} 
 					else 
 					{
-						Screen myScreen = Screen.PrimaryScreen;
 						Screen hostScreen = Screen.FromControl(hostForm);
 						
-						Rectangle workingArea = myScreen.WorkingArea;
-						pt.Y = System.Convert.ToInt32(Math.Round((workingArea.Height / 2.0) - (hostForm.Height / 2.0)));
-						pt.X = System.Convert.ToInt32(Math.Round((workingArea.Width / 2.0) - (hostForm.Width / 2.0)));
+						Rectangle workingArea = hostScreen.WorkingArea;
+						pt.Y = workingArea.Y + System.Convert.ToInt32(Math.Round((workingArea.Height / 2.0) - (hostForm.Height / 2.0)));
+						pt.X = workingArea.X + System.Convert.ToInt32(Math.Round((workingArea.Width / 2.0) - (hostForm.Width / 2.0)));
 					}
 					hostForm.Location = pt; 
 				}

@@ -23,7 +23,7 @@ namespace Utility
 		/// <summary>
 		/// Activate the specified waitable timer
 		/// </summary>
-		[DllImport("Kernel32.dll")]
+		[DllImport("Kernel32.dll", SetLastError = true)]
 		static extern bool SetWaitableTimer(
 			IntPtr hTimer, 
 			ref long dueTime,
@@ -35,7 +35,7 @@ namespace Utility
 		/// <summary>
 		/// Cancel the specified waitable timer
 		/// </summary>
-		[DllImport("Kernel32.dll")]
+		[DllImport("Kernel32.dll", SetLastError = true)]
 		static extern bool CancelWaitableTimer(IntPtr handle);
 
 		#endregion
