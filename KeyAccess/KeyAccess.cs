@@ -182,16 +182,21 @@ namespace KeyAccess
 
 		private void Load_Click(object sender, System.EventArgs e)
 		{
-			MemoryStream stream = new MemoryStream(Security.Instance.ReadBlock(0, 10));
-			BinaryReader reader = new BinaryReader(stream);
-			ushort magicValue = reader.ReadUInt16();
-			if(magicValue != 1973) {
-				MessageBox.Show("The key is not programed, or is virgin");
-			}
-			_clientID.Text = reader.ReadUInt16().ToString();
+			try {
+				MemoryStream stream = new MemoryStream(Security.Instance.ReadBlock(0, 10));
+				BinaryReader reader = new BinaryReader(stream);
+				ushort magicValue = reader.ReadUInt16();
+				if(magicValue != 1973) {
+					MessageBox.Show("The key is not programed, or is virgin");
+					return;
+				}
+				_clientID.Text = reader.ReadUInt16().ToString();
 
-			Guid id = new Guid(reader.ReadBytes(16));
-			_secret.Text = id.ToString();
+				Guid id = new Guid(reader.ReadBytes(16));
+				_secret.Text = id.ToString();
+			} catch(Exception ex) {
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		private void _clientID_Validating(object sender, System.ComponentModel.CancelEventArgs e)
