@@ -453,7 +453,7 @@ namespace VM2HMI
         private static string RegularExpressionValidator(string regularExpressionString, string textToValidate)
         {
             Regex regularExpressioValidation = new Regex(regularExpressionString);
-            if (!regularExpressioValidation.Match(textToValidate).Success)
+            if (textToValidate.Length == 0 || !regularExpressioValidation.Match(textToValidate).Success)
             {
                 return "0";
             }
@@ -523,7 +523,7 @@ namespace VM2HMI
             float UDF4;
 
             string integerRegularExpressionString = "^[0-9]*$";
-            string floatRegularExpressionString = "^[0-9]*\\.?[0-9]*$";
+            string floatRegularExpressionString = "^[0-9]*" + Regex.Escape(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) + "?[0-9]*$";
 
             if (Previous.HeatNumberText.Length > 0)
             {

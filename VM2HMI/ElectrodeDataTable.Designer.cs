@@ -978,7 +978,7 @@ namespace VM2HMI
                 }
                 catch (Exception)
                 {
-                    throw new ArgumentNullException(Convert.ToString("Drawing arguments can't be null", System.Globalization.CultureInfo.InvariantCulture));
+                    throw;
                 }
             }
 

@@ -33,9 +33,9 @@ namespace VM2HMI
                 NonconductorMin = section.Min;
                 NonconductorCount = section.Count;
             }
-            catch (ConfigurationException e)
+            catch (ConfigurationException)
             {
-                e.ToString();
+                throw;
             }
         }
 

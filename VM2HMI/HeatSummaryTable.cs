@@ -1164,7 +1164,12 @@ namespace VM2HMI
             }
             catch (Exception)
             {
-                throw new ArgumentNullException(Convert.ToString("Drawing arguments can't be null", System.Globalization.CultureInfo.InvariantCulture));
+                throw;
+            }
+            finally
+            {
+                backgroundBrush.Dispose();
+                borderPen.Dispose();
             }
         }
 
@@ -1195,9 +1200,9 @@ namespace VM2HMI
 				TotalC = Config.TotalC;
 				FoamySlag = Config.FoamySlag;
 			}
-			catch (ConfigurationException ConfigError)
+			catch (ConfigurationException)
 			{
-				ConfigError.ToString();
+				throw;
 			}
         }
 

@@ -534,9 +534,10 @@ namespace VM2HMI
 
             try
             {
-                System.IO.FileStream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                stabilityIndex.Unserialize(reader);
-                reader.Close();
+                using (System.IO.FileStream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                {
+                    stabilityIndex.Unserialize(reader);
+                }
             }
             catch
             {
@@ -559,9 +560,10 @@ namespace VM2HMI
         {
             if (stabilityIndex.Count > 0)
             {
-                System.IO.FileStream writer = new System.IO.FileStream(fileName, System.IO.FileMode.Create);
-                stabilityIndex.Serialize(writer);
-                writer.Close();
+                using (System.IO.FileStream writer = new System.IO.FileStream(fileName, System.IO.FileMode.Create))
+                {
+                    stabilityIndex.Serialize(writer);
+                }
             }
         }
         #endregion

@@ -601,20 +601,26 @@ namespace VM2HMI
 
 		private void btnLoad_Click(object sender, EventArgs e)
 		{
+			Image[] shown = { this.btnLoad.BackgroundImage, this.btnStore.BackgroundImage };
 			this.btnLoad.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(216)), ((System.Byte)(216)), ((System.Byte)(62)));
 			this.btnLoad.BackgroundImage = Image.FromFile("./Images/SelectedLoad.gif");
 			this.btnStore.BackgroundImage = Image.FromFile("./Images/Store.gif");
 			this.btnStore.BackColor = System.Drawing.Color.White;
 			this.load = true;
+			foreach (Image image in shown)
+				image.Dispose();
 		}
 
 		private void btnStore_Click(object sender, EventArgs e)
 		{
+			Image[] shown = { this.btnLoad.BackgroundImage, this.btnStore.BackgroundImage };
 			this.btnLoad.BackColor = System.Drawing.Color.White;
 			this.btnLoad.BackgroundImage = Image.FromFile("./Images/Load.gif");
 			this.btnStore.BackgroundImage = Image.FromFile("./Images/SelectedStore.gif");
 			this.btnStore.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(216)), ((System.Byte)(216)), ((System.Byte)(62)));
 			this.load = false;
+			foreach (Image image in shown)
+				image.Dispose();
 		}
 
 		private void btnOne_Click(object sender, EventArgs e)

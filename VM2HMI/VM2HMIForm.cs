@@ -111,9 +111,9 @@ namespace VM2HMI
                 this.noConSteel = plantData.ConSteel;
                 this.interval = plantData.PersistDataInterval;
             }//end try
-            catch (ConfigurationException ex)
+            catch (ConfigurationException)
             {
-                ex.ToString();
+                throw;
             }//end catch
         }//end InitializePlantInformation
 
@@ -1699,28 +1699,39 @@ namespace VM2HMI
         
 
 
+        /// <summary>
+        /// Shows the image of a file on a button and disposes the image the button showed before
+        /// </summary>
+        private static void SetButtonImage(PictureBox button, string imagePath)
+        {
+            Image shown = button.Image;
+            button.Image = Image.FromFile(imagePath);
+            if (shown != null)
+                shown.Dispose();
+        }
+
         private void  setButtonImages(string SelectedButton, string ImagePath)
         {
-            pbtnVoltCurr.Image = Image.FromFile("./Images/VoltCurrUnSelected.gif");
-            pbtnPower.Image = Image.FromFile("./Images/PowerUnSelected.gif");
-            pbtnStability.Image = Image.FromFile("./Images/StabilityUnSelected.gif");
+            SetButtonImage(pbtnVoltCurr, "./Images/VoltCurrUnSelected.gif");
+            SetButtonImage(pbtnPower, "./Images/PowerUnSelected.gif");
+            SetButtonImage(pbtnStability, "./Images/StabilityUnSelected.gif");
           
             switch (SelectedButton)
             {
 
 
                 case "voltcurr":
-                    pbtnVoltCurr.Image = Image.FromFile(ImagePath);
+                    SetButtonImage(pbtnVoltCurr, ImagePath);
                     break;
 
 
                 case "power":
-                       pbtnPower.Image = Image.FromFile(ImagePath);
+                       SetButtonImage(pbtnPower, ImagePath);
                     break;
 
                 
                 case "stability":
-                    pbtnStability.Image = Image.FromFile(ImagePath);
+                    SetButtonImage(pbtnStability, ImagePath);
                     break;
            
            }
@@ -1729,9 +1740,9 @@ namespace VM2HMI
 
         private void setSecondaryButtonImages(string SelectedButton, string ImagePath)
         {
-            pbtnOverView.Image = Image.FromFile("./Images/OverviewUnSelected.gif");
-            pbtnTrends.Image = Image.FromFile("./Images/GTrendsUnSelected.gif");
-            pbtnDataEntry.Image = Image.FromFile("./Images/DEntryUnSelected.gif");
+            SetButtonImage(pbtnOverView, "./Images/OverviewUnSelected.gif");
+            SetButtonImage(pbtnTrends, "./Images/GTrendsUnSelected.gif");
+            SetButtonImage(pbtnDataEntry, "./Images/DEntryUnSelected.gif");
             PanelOverViewOptions.Visible = true;
 
 
@@ -1740,13 +1751,13 @@ namespace VM2HMI
 
 
                 case "overview":
-                    pbtnOverView.Image = Image.FromFile(ImagePath);
+                    SetButtonImage(pbtnOverView, ImagePath);
                     break;
 
 
                 case "gtrends":
 
-                    pbtnTrends.Image = Image.FromFile(ImagePath);
+                    SetButtonImage(pbtnTrends, ImagePath);
                     PanelOverViewOptions.Visible = false;
 
                     break;
@@ -1754,7 +1765,7 @@ namespace VM2HMI
 
                 case "dataEntry":
 
-                    pbtnDataEntry.Image = Image.FromFile(ImagePath);
+                    SetButtonImage(pbtnDataEntry, ImagePath);
                     PanelOverViewOptions.Visible = false;
 
                     break;
