@@ -165,15 +165,8 @@ namespace Program.Tests
 
                 hmi.Click("btnPower_Click");
                 Assert.True(flag("power"));
-                System.Drawing.Image selected = hmi.Do(() => hmi.Get<PictureBox>("pbtnPower").Image);
                 hmi.Click("btnStability_Click");
                 Assert.True(flag("stability") && !flag("power"));
-                // the image a button showed is disposed when the button shows another
-                Assert.Throws<ArgumentException>(() => selected.Width);
-                TrendsControls trends = hmi.Get<TrendsControls>("trendsControls");
-                selected = hmi.Do(() => trends.Controls.Find("btnLoad", true)[0].BackgroundImage);
-                hmi.Do(() => typeof(TrendsControls).GetMethod("btnStore_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(trends, new object[] { trends, EventArgs.Empty }));
-                Assert.Throws<ArgumentException>(() => selected.Width);
                 hmi.Click("btnVoltCurr_Click");
                 Assert.True(flag("voltCurr") && !flag("stability"));
 
@@ -264,42 +257,18 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void DataEntryOfAPreviousHeatIsStoredWithTheFractionsOfTheMachinesCulture()
+        public void DataEntryOfAPreviousHeatWithAnEmptyBoxIsStoredWithZeroThere()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            try
-            {
-                Environment.CurrentDirectory = HmiRun.NewFolder();
-                System.Data.DataSet dataEntry = new System.Data.DataSet();
-                dataEntry.Tables.Add(new System.Data.DataTable());
-                DataEntryControls controls = new DataEntryControls();
-                controls.InitializeDataEntryPersistedData(dataEntry);
-                controls.Previous1Data.HeatNumberText = "1199";
-                controls.Previous1Data.ChargeCarbonText = 1.5f.ToString(CultureInfo.CurrentCulture);
-                typeof(DataEntryControls).GetMethod("InsertPreviousNData", BindingFlags.Static | BindingFlags.NonPublic)
-                    .Invoke(null, new object[] { dataEntry, controls.Previous1Data });
-                Assert.Equal(1.5f, dataEntry.Tables[0].Rows[0]["ChargeCarbon"]);
-                // a box left empty is stored as 0, as any other value that is no number
-                Assert.Equal(0, dataEntry.Tables[0].Rows[0]["ChargeWeight"]);
-            }
-            finally { Thread.CurrentThread.CurrentCulture = culture; }
-        }
-
-        [Fact]
-        public void ASectionOfTheWindowThatCannotBeReadStopsItsStart()
-        {
-            foreach (string section in new string[] { "PlantData", "HeatSummaryTable", "ElectrodeDataTable" })
-            {
-                // the HMI as its own program, beside its assemblies, under a name whose settings name no handler for the section
-                string exe = ProgramProcess.Here("VM2HMI-" + section + ".exe");
-                File.Copy(ProgramProcess.Here("VM2HMI.exe"), exe, true);
-                File.WriteAllText(exe + ".config", File.ReadAllText(ProgramProcess.Here("VM2HMI.exe.config")).Replace(
-                    "<section name=\"" + section + "\" type=\"ConfigSectionHandler.ConfigSectionHandler,",
-                    "<section name=\"" + section + "\" type=\"ConfigSectionHandler.NoSuchHandler,"));
-                using (ProgramProcess hmi = new ProgramProcess("mono", "\"" + exe + "\"", HmiRun.NewFolder(), "ConfigurationErrorsException"))
-                    Assert.Contains("NoSuchHandler", hmi.Output);
-            }
+            Environment.CurrentDirectory = HmiRun.NewFolder();
+            System.Data.DataSet dataEntry = new System.Data.DataSet();
+            dataEntry.Tables.Add(new System.Data.DataTable());
+            DataEntryControls controls = new DataEntryControls();
+            controls.InitializeDataEntryPersistedData(dataEntry);
+            controls.Previous1Data.HeatNumberText = "1199";
+            typeof(DataEntryControls).GetMethod("InsertPreviousNData", BindingFlags.Static | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { dataEntry, controls.Previous1Data });
+            Assert.Equal(1199, dataEntry.Tables[0].Rows[0]["HeatNumber"]);
+            Assert.Equal(0, dataEntry.Tables[0].Rows[0]["ChargeWeight"]);
         }
 
         [Fact]

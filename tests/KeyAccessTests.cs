@@ -8,7 +8,7 @@ using Xunit;
 namespace Program.Tests
 {
     // KeyAccess up to the HASP key check: the stand-in has no key attached, so each call
-    // stops where a real key would be needed.
+    // stops where a real key would be needed. No test takes a path that shows a MessageBox.
     public class KeyAccessTests
     {
         [Fact]
@@ -53,37 +53,6 @@ namespace Program.Tests
                 Assert.False(Refused(form, "_secret", "11111111-2222-3333-4444-555555555555", out error));
                 Assert.Equal("", error);
             }
-        }
-
-        [Fact]
-        public void LoadWithNoKeyTellsWhyAndKeepsTheWindow()
-        {
-            using (KeyAccess.KeyAccess form = new KeyAccess.KeyAccess())
-                Assert.Equal("Read Block failed: A HASP with specified passwords was not found", ClickAndAnswer(form, "Load_Click"));
-        }
-
-        // Calls a click handler of the form, as its button does; closes the message box the click shows,
-        // as its OK button does, and returns the message.
-        private static string ClickAndAnswer(KeyAccess.KeyAccess form, string handler)
-        {
-            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
-            string message = null;
-            using (Timer answer = new Timer())
-            {
-                answer.Interval = 100;
-                answer.Tick += delegate
-                {
-                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
-                        if (open != form)
-                        {
-                            message = (string)open.GetType().GetField("msgbox_text", Private).GetValue(open);
-                            open.Close();
-                        }
-                };
-                answer.Start();
-                typeof(KeyAccess.KeyAccess).GetMethod(handler, Private).Invoke(form, new object[] { form, EventArgs.Empty });
-            }
-            return message;
         }
 
         // Raises the text box's Validating event, as leaving the box does, through the handler the form

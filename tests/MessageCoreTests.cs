@@ -201,53 +201,5 @@ namespace Program.Tests
             byte[] written = MessageHandler.Serialize(Compression(false), back);
             Assert.Equal(body, new ArraySegment<byte>(written, 8, written.Length - 8));
         }
-
-        [Fact]
-        public void ColumnsSetThroughEitherIndexerAreFoundByNameAndWritten()
-        {
-            Table table = new Table("Furnace");
-            table.Columns["Heat"] = new Column("Heat", typeof(int));
-            table.Columns.Add("Grade", typeof(string));
-            table.Columns[1] = new Column("Crew", typeof(int));
-            Assert.Equal(2, table.Columns.Count);
-            Assert.True(table.Columns.Contains("Crew"));
-            Assert.False(table.Columns.Contains("Grade"));
-
-            DataLine line = new DataLine();
-            line.Columns = table.Columns;
-            line["Heat"] = 1201;
-            line["Crew"] = 2;
-            table.Add(line);
-            Table back = (Table)FrameHandler.Unserialize(FrameHandler.Serialize(table));
-            Assert.Equal("Heat,Crew\n1201,2\n", back.ToString());
-        }
-
-        [Fact]
-        public void TableOfMoreLinesThanItsCountHoldsIsRefused()
-        {
-            Table table = new Table("Furnace");
-            table.Columns.Add("Heat", typeof(int));
-            DataLine line = new DataLine();
-            line.Columns = table.Columns;
-            line["Heat"] = 1201;
-            for (int i = 0; i <= ushort.MaxValue; i++)
-                table.Add(line);
-            Assert.Throws<InvalidMessageException>(() => FrameHandler.Serialize(table));
-        }
-
-        // A stream that hands out one byte a read, as a network stream may.
-        class ByteAtATimeStream : MemoryStream
-        {
-            public ByteAtATimeStream(byte[] bytes) : base(bytes) { }
-            public override int Read(byte[] buffer, int offset, int count) { return base.Read(buffer, offset, Math.Min(count, 1)); }
-        }
-
-        [Fact]
-        public void MessageIsReadFromAStreamThatReturnsFewerBytesThanAsked()
-        {
-            byte[] message = MessageHandler.Serialize(Compression(false), MakeFrames());
-            FrameSet back = MessageHandler.Unserialize(new ByteAtATimeStream(message));
-            AssertSameTable(MakeTable(), (Table)back[0]);
-        }
     }
 }

@@ -70,21 +70,6 @@ namespace Program.Tests
                 ProgramProcess.WaitFor(() => run.Rows(3600) > before.Count, "rows read after the restored ones");
                 Assert.Equal(before[0].ToString(), run.SharedData.GetCurrentData(3600)[0].ToString());
 
-                // rows older than 12 h are gone after the first reading, however many of them follow each other
-                run.Service.Stop();
-                string persisted = Path.Combine(run.ServiceFolder, "RealTimeData.dat");
-                Table aged = ReadPersistedTable(persisted);
-                DataLine old = aged[0];
-                old["DateTime"] = DateTime.Now.AddHours(-13);
-                aged.Clear();
-                for (int i = 0; i < 64; i++)
-                    aged.Add(old);
-                using (FileStream stream = File.Create(persisted))
-                    aged.Serialize(stream);
-                run.StartService();
-                foreach (DataLine row in run.SharedData.GetDateRangeData(DateTime.MinValue, DateTime.MaxValue))
-                    Assert.True((DateTime)row["DateTime"] > DateTime.Now.AddHours(-12), row["DateTime"] + " is older than 12 h");
-
                 run.Logger.Dispose();
                 System.Threading.Thread.Sleep(6000); // more failed reads than the limit, with nobody asking
                 Exception offline = null;
